@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using Autodesk.Revit.DB;
 using PRIVIMEX;
-using BIMLearning;
 using System.Windows.Forms;
 using WinForms = System.Windows.Forms;
 #endregion

@@ -7,11 +7,7 @@ using System.Drawing.Printing;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.Attributes;
 using Autodesk.Revit.UI;
-using Autodesk.Revit.DB.Analysis;
-using Autodesk.Revit.UI.Selection;
-using Autodesk.Revit.DB.Mechanical;
 using MetroFramework.Forms;
-using BibliotecaBIMLEARNING;
 
 namespace PRIVIMEX
 {

@@ -13,18 +13,14 @@ using System.Windows.Forms;
 using MetroFramework.Forms;
 using MetroFramework;
 using System.Diagnostics.Eventing.Reader;
-using Autodesk.Revit.UI.Selection;
 using System.Xml.Schema;
 using System.Net.NetworkInformation;
 using System.Windows.Media;
 using System.Windows.Shapes;
 using System.Windows.Controls;
-using Line = Autodesk.Revit.DB.Line;
 using Color = System.Drawing.Color;
-using Autodesk.Revit.UI.Events;
 using MetroFramework.Controls;
 using File = System.IO.File;
-using MetroFramework.Components;
 using static System.Windows.Forms.ListViewItem;
 using Document = Autodesk.Revit.DB.Document;
 #endregion

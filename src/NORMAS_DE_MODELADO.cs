@@ -10,9 +10,6 @@ using Application = Autodesk.Revit.ApplicationServices.Application;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using System.Drawing.Printing;
-using Ookii.Dialogs.WinForms;
-using Autodesk.Revit.UI.Selection;
-using BibliotecaBIMLEARNING;
 
 namespace PRIVIMEX
 {

@@ -1,19 +1,14 @@
 using Autodesk.Revit.ApplicationServices;
 using Autodesk.Revit.Attributes;
 using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Analysis;
-using Autodesk.Revit.DB.Electrical;
 using Autodesk.Revit.UI;
 
-using Autodesk.Revit.UI.Selection;
 using MetroFramework.Forms;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using BibliotecaBIMLEARNING;
 
 using Application = Autodesk.Revit.ApplicationServices.Application;
 
-using Autodesk.Revit.UI.Events;
 
 
 namespace PRIVIMEX

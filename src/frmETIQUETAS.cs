@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Drawing;
 using System.IO;
-using PRIVIMEX.UTILIDADES;
 using Autodesk.Revit.ApplicationServices;
 
 namespace PRIVIMEX

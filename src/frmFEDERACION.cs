@@ -6,7 +6,6 @@ using System.Xml;
 using System.Xml.Linq;
 using System.Linq;
 using System.Runtime.InteropServices;
-using QlmLicenseLib;
 
 using Autodesk.Revit.ApplicationServices;
 using Newtonsoft.Json;

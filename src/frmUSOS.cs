@@ -1,6 +1,5 @@
 using Autodesk.Revit.ApplicationServices;
 using Autodesk.Revit.DB;
-using BibliotecaBIMLEARNING.REVIT;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

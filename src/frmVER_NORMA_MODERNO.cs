@@ -175,7 +175,7 @@ namespace PRIVIMEX
                     {
                         nom = VALORES_ESTATICOS.DIRECTORIO_DEL_ADDIN + "\\CATEGORIAS_ENGLISH.xml";
                     }
-                    var nombre = BUSCA_ELEMENTOS.DAME_NOMBRE_CATEGORIA_DESDE_ID(
+                    var nombre = MIS_METODOS.BUSCA_ELEMENTOS.DAME_NOMBRE_CATEGORIA_DESDE_ID(
                         nom,
                         ID);
                     NOMBRESCATEGORIAS.Add(nombre);

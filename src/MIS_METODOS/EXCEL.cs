@@ -5,7 +5,6 @@ using System.Linq;
 using System.Runtime;
 using System.Windows.Forms;
 using Autodesk.Revit.ApplicationServices;
-using PRIVIMEX.Settings;
 using Microsoft.Office.Interop.Excel;
 using Application = Microsoft.Office.Interop.Excel.Application;
 using Border = Microsoft.Office.Interop.Excel.Border;

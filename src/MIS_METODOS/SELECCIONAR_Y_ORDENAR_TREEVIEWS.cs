@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Xml.Linq;
 using System.Xml.Serialization;
-using Autodesk.Revit.UI.Selection;
 using System.Windows.Media;
 using System.Windows.Interop;
 using System.Drawing.Drawing2D;

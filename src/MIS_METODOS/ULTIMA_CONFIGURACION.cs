@@ -20,13 +20,13 @@ namespace PRIVIMEX.MIS_METODOS
         }
 
         /// <summary>
-        /// Writes to the roaming AppData NFR folder, which is not created here; if it is missing
-        /// the write fails and only a message box appears.
+        /// Writes to the roaming AppData NFR folder, creating it when missing.
         /// </summary>
         public static void GUARDAR_ULTIMA_CONFIGURACION(UltimaConfiguracion ConfiguracionActual)
         {
             string APP_DATA_ROAMING = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
             string RUTA_CARPETA = APP_DATA_ROAMING + "/" + "NFR";
+            Directory.CreateDirectory(RUTA_CARPETA);
             JSON_SERIALIZAR_Y_DESERIALIZAR.SERIALIZA(ConfiguracionActual, RUTA_CARPETA + "/" + "LastConfig.json");
 
         }

@@ -1,7 +1,6 @@
 using System;
 using Autodesk.Revit.UI;
 using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Mechanical;
 using System.Windows.Interop;
 
 namespace PRIVIMEX.MIS_METODOS

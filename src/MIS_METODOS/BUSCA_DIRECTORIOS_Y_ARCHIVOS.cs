@@ -4,14 +4,29 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using Autodesk.Revit.UI;
 using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Electrical;
 using System.Xml.Serialization;
-using Autodesk.Revit.UI.Selection;
 
 namespace PRIVIMEX.MIS_METODOS
 {
-    public static class EXPLORA_DIRECTORIOS_Y_ARCHIVOS
+    public static class BUSCA_DIRECTORIOS_Y_ARCHIVOS
     {
+        /// <summary>
+        /// Sets the standards folder to the one saved last time when it still exists; otherwise
+        /// it is "" and the user is asked for it. It stays "" when the user cancels.
+        /// </summary>
+        public static void BUSCA_Y_ALMACENA_DIRECTORIO_DE_ALMACENAMIENTO_DE_ESTANDARES()
+        {
+            ULTIMA_CONFIGURACION.UltimaConfiguracion CONFIGURACION = ULTIMA_CONFIGURACION.LEER_ULTIMA_CONFIGURACION();
+            if (CONFIGURACION != null && !string.IsNullOrEmpty(CONFIGURACION._ultimoDirectorioEstandares)
+                && Directory.Exists(CONFIGURACION._ultimoDirectorioEstandares))
+            {
+                VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES = CONFIGURACION._ultimoDirectorioEstandares;
+                return;
+            }
+            VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES = "";
+            frmPEDIR_DIRECTORIO_ALMACEN_ESTANDARES FORMULARIO = new frmPEDIR_DIRECTORIO_ALMACEN_ESTANDARES();
+            FORMULARIO.ShowDialog();
+        }
         /// <summary>
         /// Shows a folder picker; returns the chosen path, or an empty string when the user
         /// cancels.

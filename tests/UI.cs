@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace PRIVIMEX.Tests
+{
+    /// <summary>Test helpers: answering the modal windows the code opens, and fresh copies of the sample data.</summary>
+    public static class UI
+    {
+        /// <summary>
+        /// Runs ACCION while a timer answers every modal window it opens: RESPONDER acts on it (and says
+        /// whether it closed it), otherwise it is closed. Returns each window's title and message.
+        /// </summary>
+        public static List<string> CON_DIALOGOS(Action ACCION, Func<Form, bool> RESPONDER = null)
+        {
+            var vistos = new List<string>();
+            var atendidos = new HashSet<Form>();
+            var timer = new Timer { Interval = 150 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !atendidos.Contains(f)).ToList())
+                {
+                    atendidos.Add(f);
+                    var campo = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    vistos.Add(f.Text + "|" + campo?.GetValue(f));
+                    if (RESPONDER == null || !RESPONDER(f)) f.Close();
+                }
+            };
+            timer.Start();
+            try { ACCION(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return vistos;
+        }
+
+        public static T CONTROL<T>(Control padre, string nombre) where T : Control =>
+            (T)padre.Controls.Find(nombre, true).First();
+
+        /// <summary>A fresh copy of tests/data/ORIGEN in a temporary folder.</summary>
+        public static string COPIA(string ORIGEN)
+        {
+            string destino = Path.Combine(Path.GetTempPath(), "privimex_" + Guid.NewGuid().ToString("N"));
+            foreach (string f in Directory.GetFiles(Path.Combine(DATOS, ORIGEN), "*", SearchOption.AllDirectories))
+            {
+                string d = Path.Combine(destino, f.Substring(Path.Combine(DATOS, ORIGEN).Length + 1));
+                Directory.CreateDirectory(Path.GetDirectoryName(d));
+                File.Copy(f, d);
+            }
+            return destino;
+        }
+
+        public static string DATOS => Path.Combine(Path.GetDirectoryName(typeof(UI).Assembly.Location), "data");
+
+        /// <summary>Points the roaming AppData folder (where the last configuration is kept) at a new empty folder.</summary>
+        public static string APPDATA_VACIO()
+        {
+            string d = Path.Combine(Path.GetTempPath(), "privimex_cfg_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(d);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", d);
+            return d;
+        }
+    }
+}
