@@ -94,6 +94,9 @@ namespace Autodesk.Revit.DB
         public ForgeTypeId GetDataType() => _dataType;
     }
 
+    /// <summary>How a project parameter is bound to categories; named by CHEQUEA only.</summary>
+    public abstract class ElementBinding { }
+
     public class Parameter
     {
         object _value;
@@ -237,6 +240,7 @@ namespace Autodesk.Revit.DB
         public FilteredElementCollector WhereElementIsElementType() => Where(e => e is ElementType);
         public FilteredElementCollector WhereElementIsNotElementType() => Where(e => !(e is ElementType));
         public FilteredElementCollector OfClass(Type type) => Where(type.IsInstanceOfType);
+        public FilteredElementCollector OfCategoryId(ElementId categoryId) => Where(e => e.Category != null && e.Category.Id == categoryId);
         public IList<Element> ToElements() => _items.ToList();
         public IEnumerator<Element> GetEnumerator() => _items.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
