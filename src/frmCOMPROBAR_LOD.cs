@@ -61,7 +61,7 @@ namespace PRIVIMEX
             {
                 foreach (string d in Directory.GetDirectories(RUTA))
                 {
-                    COMBO.Items.Add(d.Substring(d.LastIndexOf('\\') + 1));
+                    COMBO.Items.Add(Path.GetFileName(d));
                 }
             }
             string IND_VIEW = "<Elige obra>";
