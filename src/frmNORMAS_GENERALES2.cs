@@ -165,14 +165,14 @@ namespace PRIVIMEX
                 this.rdbGENERALES.Text = "General";
                 this.rdbPORCATEGORIA.Text = "By category";
                 // Tab indices follow the order in which tabs are added in InitializeComponent:
-                // Contenido, Fases, Enlaces, Nomenclatura, Parámetros, Chequeos. Index 3 is
-                // therefore Nomenclatura even though its text says Parameters/LOD. Reordering the
+                // Contenido, Fases, Enlaces, Nomenclatura, Parámetros, Chequeos. Reordering the
                 // tabs changes which caption each one receives.
                 this.tabPESTAÑAS.TabPages[0].Text = "Content";
                 this.tabPESTAÑAS.TabPages[1].Text = "Phases";
                 this.tabPESTAÑAS.TabPages[2].Text = "Links";
-                this.tabPESTAÑAS.TabPages[3].Text = "Parameters/LOD";
-                this.tabPESTAÑAS.TabPages[4].Text = "Checks";
+                this.tabPESTAÑAS.TabPages[3].Text = "Naming";
+                this.tabPESTAÑAS.TabPages[4].Text = "Parameters/LOD";
+                this.tabPESTAÑAS.TabPages[5].Text = "Checks";
                 this.lblFILTRARETIQUETA.Text = "Filter by tag";
                 this.lblFILTROUSOS.Text = "Filter by BIM use";
                 this.lblFRILTRARASUNTO.Text = "Filter by group";
@@ -721,9 +721,8 @@ namespace PRIVIMEX
                             {
                                 TreeNode nodotreeview = new TreeNode();
                                 nodotreeview.Text = NOMBRRENORMA;
-                                // Without a license, the listing is capped by numnormascargadas.
-                                // The counter starts at 1 and is also increased for every standard
-                                // read, not only for those added.
+                                // Without a license, the listing is capped by numnormascargadas,
+                                // which starts at 1 and counts the standards added.
                                 if (!VALORES_ESTATICOS.LICENCIA)
                                 {
                                     if (numnormascargadas < 6)
@@ -767,7 +766,6 @@ namespace PRIVIMEX
                             }
                         }
                     }
-                    numnormascargadas++;
                 }
                 //Ordenamos todas las normas alfabéticamente
                 this.treeviewNORMAS.Sort();
@@ -2030,7 +2028,8 @@ namespace PRIVIMEX
 
         private void treeviewNORMAS_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
         {
-
+            frmVER_NORMA_MODERNO FORMULARIO = new frmVER_NORMA_MODERNO(e.Node.Text, this.rdbPORCATEGORIA.Checked);
+            FORMULARIO.ShowDialog();
         }
 
         private void treeviewCATEGORIAS_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
