@@ -73,6 +73,8 @@ namespace MetroFramework.Controls
 
     public class MetroTrackBar : TrackBar
     {
+        // The library's track bar takes the transparent back colour the designers set.
+        public MetroTrackBar() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
         public MetroColorStyle Style { get; set; }
     }
 }

@@ -1,0 +1,127 @@
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml;
+using Autodesk.Revit.ApplicationServices;
+using Xunit;
+
+namespace PRIVIMEX.Tests
+{
+    public class NormasYResponsabilidadesTests
+    {
+        static string PREPARAR(LanguageType idioma)
+        {
+            string almacen = UI.COPIA("almacen");
+            VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES = almacen;
+            VALORES_ESTATICOS.DIRECTORIO_DEL_ADDIN = Path.GetDirectoryName(typeof(PRIVIMEX.App).Assembly.Location) + "\\";
+            VALORES_ESTATICOS.IDIOMA_GLOBAL = idioma;
+            VALORES_ESTATICOS.DIRECTORIO = "OBRA_EJEMPLO";
+            VALORES_ESTATICOS.LICENCIA = false;
+            return almacen;
+        }
+
+        static string[] TEXTOS(TreeView arbol) => arbol.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
+
+        /// <summary>Double-clicks a standard of the browser and returns the detail window's name, content and group.</summary>
+        static string[] DOBLE_CLIC(Form navegador, TreeNode nodo)
+        {
+            string[] vistos = null;
+            MethodInfo manejador = typeof(frmNORMAS_GENERALES2).GetMethod("treeviewNORMAS_NodeMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            UI.CON_DIALOGOS(() => manejador.Invoke(navegador, new object[] { null, new TreeNodeMouseClickEventArgs(nodo, MouseButtons.Left, 2, 0, 0) }), f =>
+            {
+                if (f is frmVER_NORMA_MODERNO)
+                    vistos = new[] { "txtNOMBRENORMA", "txtCONTENIDO", "txtGRUPO", "txtCATEGORIAS" }.Select(c => UI.CONTROL<TextBox>(f, c).Text).ToArray();
+                return false;
+            });
+            return vistos;
+        }
+
+        [Fact]
+        public void Normas_lista_generales_y_por_categoria_y_el_doble_clic_abre_su_norma()
+        {
+            PREPARAR(LanguageType.Spanish);
+            using (var f = new frmNORMAS_MODERNO(VALORES_ESTATICOS.DIRECTORIO))
+            {
+                f.Show();
+                Assert.Equal(new[] { "Nombres de niveles", "Coordenadas compartidas" }, VALORES_ESTATICOS.ListaNormasGenerales.Select(n => n._nombre));
+                Assert.Equal(new[] { "Muros exteriores", "Ventanas con fabricante" }, VALORES_ESTATICOS.ListaNormasPorCategoria.Select(n => n._nombre));
+                NORMA muro = VALORES_ESTATICOS.ListaNormasPorCategoria[0];
+                Assert.True(muro._porCategoria && muro._incluidaEnBEP);
+                Assert.Equal(new[] { "-2000011" }, muro._listaIdsCategorias);
+                Assert.Equal(new[] { "Mediciones" }, muro._listaUsos);
+                Assert.Equal("muro.pdf", muro._pdf);
+                Assert.False(VALORES_ESTATICOS.ListaNormasGenerales[1]._porCategoria || VALORES_ESTATICOS.ListaNormasGenerales[1]._incluidaEnBEP);
+                Assert.Equal("Coordinacion", VALORES_ESTATICOS.ListaNormasGenerales[1]._asuntoOGrupo);
+
+                var navegador = UI.CONTROL<frmNORMAS_GENERALES2>(f, "frmNORMAS_GENERALES2");
+                var normas = UI.CONTROL<TreeView>(navegador, "treeviewNORMAS");
+                var categorias = UI.CONTROL<TreeView>(navegador, "treeviewCATEGORIAS");
+                UI.CON_DIALOGOS(() => categorias.SelectedNode = categorias.Nodes.Cast<TreeNode>().First(n => n.Text == "Muros"));
+                Assert.Equal(new[] { "Muros exteriores" }, TEXTOS(normas));
+                Assert.Equal(new[] { "Muros exteriores", "Modelar muros por capas.", "", "Muros" }, DOBLE_CLIC(navegador, normas.Nodes[0]));
+
+                UI.CON_DIALOGOS(() => UI.CONTROL<RadioButton>(navegador, "rdbGENERALES").Checked = true);
+                Assert.Equal(new[] { "Coordenadas compartidas", "Nombres de niveles" }, TEXTOS(normas));
+                Assert.Equal(new[] { "Coordenadas compartidas", "Todos los modelos comparten coordenadas.", "Coordinacion", "" }, DOBLE_CLIC(navegador, normas.Nodes[0]));
+            }
+        }
+
+        [Fact]
+        public void Sin_licencia_se_ven_cinco_normas_generales_y_las_pestanas_en_ingles_van_en_su_orden()
+        {
+            string almacen = PREPARAR(LanguageType.English_USA);
+            string ruta = Path.Combine(almacen, "PROYECTOS_NOMENCLATOR", "OBRA_EJEMPLO", "BEP", "PROTOCOLO_GENERALES.xml");
+            var xml = new XmlDocument();
+            xml.Load(ruta);
+            for (int i = 3; i <= 7; i++)
+            {
+                var copia = (XmlElement)xml.DocumentElement.FirstChild.CloneNode(true);
+                copia.SetAttribute("Nombre_Norma", "Norma " + i);
+                xml.DocumentElement.AppendChild(copia);
+            }
+            xml.Save(ruta);
+
+            using (var f = new frmNORMAS_MODERNO(VALORES_ESTATICOS.DIRECTORIO))
+            {
+                f.Show();
+                Assert.Equal(7, VALORES_ESTATICOS.ListaNormasGenerales.Count);
+                Assert.Contains("Modelling standards", f.Text);
+                var navegador = UI.CONTROL<frmNORMAS_GENERALES2>(f, "frmNORMAS_GENERALES2");
+                Assert.Equal(new[] { "Content", "Phases", "Links", "Naming", "Parameters/LOD", "Checks" },
+                    UI.CONTROL<TabControl>(navegador, "tabPESTAÑAS").TabPages.Cast<TabPage>().Select(t => t.Text));
+                UI.CON_DIALOGOS(() => UI.CONTROL<RadioButton>(navegador, "rdbGENERALES").Checked = true);
+                Assert.Equal(5, UI.CONTROL<TreeView>(navegador, "treeviewNORMAS").Nodes.Count);
+            }
+        }
+
+        [Fact]
+        public void Responsabilidades_de_un_equipo_son_sus_requisitos_LOD_y_sus_modelos()
+        {
+            PREPARAR(LanguageType.Spanish);
+            using (var f = new frmRESPONSABILIDADES_EQUIPO())
+            {
+                f.Show();
+                var equipos = UI.CONTROL<TreeView>(f, "treeviewEQUIPOS");
+                var requisitos = UI.CONTROL<DataGridView>(f, "dataGridViewREQUISITOS");
+                var modelos = UI.CONTROL<ListBox>(f, "lstMODELOS");
+                string[] VER(string equipo)
+                {
+                    equipos.SelectedNode = equipos.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(g => g.Nodes.Cast<TreeNode>().Prepend(g)).First(n => n.Text == equipo);
+                    return requisitos.Rows.Cast<DataGridViewRow>().Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value)))
+                        .Concat(modelos.Items.Cast<string>()).ToArray();
+                }
+                Assert.Equal(new[] { "Estudio A", "Arquitectura", "Paisajismo", "Ingenieria B", "Estructuras", "MEP" },
+                    equipos.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(g => g.Nodes.Cast<TreeNode>().Select(t => t.Text).Prepend(g.Text)));
+                Assert.Equal(new[] { "Muros|Parámetro de información|Resistencia al fuego", "EST" }, VER("Estructuras"));
+                Assert.Equal(new[] {
+                    "Muros|Geometría|Capas reales", "Muros|Parámetro de información|Comentarios",
+                    "Muros|Parámetro de información|Comentarios de tipo", "Muros|Parámetro URL|URL_Ficha",
+                    "Ventanas|Parámetro de información|Fabricante", "Ventanas|Parámetro de información|Marca",
+                    "Puertas|Parámetro de información|Comentarios", "ARQ" }, VER("Arquitectura"));
+                Assert.Empty(VER("Paisajismo"));
+                Assert.Empty(VER("Estudio A"));
+            }
+        }
+    }
+}
