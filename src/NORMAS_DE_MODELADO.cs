@@ -64,8 +64,8 @@ namespace PRIVIMEX
     public class NORMAS_DE_MODELADO : Autodesk.Revit.UI.IExternalCommand 
     {
         /// <summary>
-        /// Only checks that the standards files exist and warns if either is missing; in both cases
-        /// the command reports success.
+        /// Finds the standards folder (Failed when there is none), checks that the standards files
+        /// exist and warns if either is missing; otherwise it opens the main window.
         /// </summary>
         public Autodesk.Revit.UI.Result Execute(Autodesk.Revit.UI.ExternalCommandData commandData, ref string message, Autodesk.Revit.DB.ElementSet elements)
 
@@ -77,6 +77,14 @@ namespace PRIVIMEX
             Document doc = uiDoc.Document;
             #endregion
             LanguageType idioma = app.Language;
+            VALORES_ESTATICOS.IDIOMA_GLOBAL = idioma;
+            VALORES_ESTATICOS.CarpetaMisDocumentos = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
+            PRIVIMEX.MIS_METODOS.BUSCA_DIRECTORIOS_Y_ARCHIVOS.BUSCA_Y_ALMACENA_DIRECTORIO_DE_ALMACENAMIENTO_DE_ESTANDARES();
+            if (VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES == "")
+            {
+                return Result.Failed;
+            }
+            VALORES_ESTATICOS.DIRECTORIO_DEL_ADDIN = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + "\\";
 
             #region TRANSACCTION
             // Starting and committing an empty transaction leaves the document unchanged.
@@ -100,8 +108,8 @@ namespace PRIVIMEX
             }
             else
             {
-
-
+                frmPANELPRINCIPAL PANEL = new frmPANELPRINCIPAL(uiApp, doc, idioma, doc.Title, app.Username);
+                PANEL.Show();
             }
 
 

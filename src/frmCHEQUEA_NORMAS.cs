@@ -37,19 +37,15 @@ namespace PRIVIMEX
         public frmCHEQUEA_NORMAS(string DIRECTORIO, string USUARIO, string PROYECTO, string IDIOMA)
         {
 
-            MessageBox.Show("DIR =" + DIRECTORIO);
             InitializeComponent();
             _usuario = USUARIO;
             _proyecto = PROYECTO;
             _idioma = IDIOMA;
             _directorio=DIRECTORIO;
             cmbFASES.BackColor = Color.LightCoral;
-            MessageBox.Show("llegamos1 =" + DIRECTORIO);
 
             ASEGURAR_ARCHIVO_FASES();
-            MessageBox.Show("llegamos2 =" + DIRECTORIO);
             AÑADIR_FASES(cmbFASES);
-            MessageBox.Show("llegamos3 =" + DIRECTORIO);
             // Any language other than exactly "Spanish" switches the labels to English. The
             // Spanish texts set by the designer stay otherwise.
             if (_idioma!="Spanish")
@@ -81,7 +77,6 @@ namespace PRIVIMEX
         public void ASEGURAR_ARCHIVO_FASES()
         {
             string xx = VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES + "\\PROYECTOS_NOMENCLATOR\\" + _directorio + "\\BEP";
-            MessageBox.Show(xx);
             if (!System.IO.Directory.Exists(xx))
             {
                 System.IO.Directory.CreateDirectory(xx);

@@ -182,6 +182,7 @@ namespace PRIVIMEX
             // that static must already be set when this form is built. The combo ends up showing
             // the placeholder text.
             CARGAR_OBRAS_EXISTENTES(this.cmbOBRAACTIVA);
+            AsegurarArchivoDeSeparadores();
 
             this._directorio = DIRECTORIO_DEL_ARCHIVO_REVIT();
             // Overwrites the PROYECTO argument assigned above. From here on _proyecto is the Revit
@@ -897,7 +898,7 @@ namespace PRIVIMEX
             var FILES = Directory.GetDirectories(RUTA);
             foreach (String d in FILES) {
                 var nombre = d;
-                int POSICION = nombre.LastIndexOf('\\');
+                int POSICION = nombre.LastIndexOfAny(new[] { '\\', '/' });
                 // Keeps only the last path segment. Example:
                 // "D:\Normas\PROYECTOS_NOMENCLATOR\Obra1" gives "Obra1".
                 string JUST_ARCHIVO = nombre.Substring(POSICION + 1);
@@ -1689,7 +1690,7 @@ namespace PRIVIMEX
             this.btnHELP.Text = "Help";
             this.btnHELP.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnHELP.UseVisualStyleBackColor = false;
-            this.btnHELP.Click += new System.EventHandler(this.button16_Click);
+            this.btnHELP.Click += new System.EventHandler(this.button6_Click);
             // 
             // panel13
             // 

@@ -38,7 +38,7 @@ namespace PRIVIMEX
         private void TRADUCIR_INTERFACE()
         {
             //EN
-            if (!(this._idioma == LanguageType.Spanish_Modern))
+            if (!(this._idioma == LanguageType.Spanish))
             {
                 this.lblLISTAUSOS.Text = "List of uses/objectives of the model";
                 this.lblPRIORIDAD.Text = "Priority";
@@ -61,7 +61,7 @@ namespace PRIVIMEX
             lblPRIORIDAD.ForeColor=Color.Black;
             lblPRIORIDAD.Text = "Prioridad :";
             //EN
-            if (!(this._idioma == LanguageType.Spanish_Modern))
+            if (!(this._idioma == LanguageType.Spanish))
             {
                 lblPRIORIDAD.Text = "Priority :"; ;
             }
@@ -119,7 +119,7 @@ namespace PRIVIMEX
                     }
                     
                     //ponemos el color de la prioridad
-                    if(this._idioma == LanguageType.Spanish_Modern)
+                    if(this._idioma == LanguageType.Spanish)
                     {
                         if (uso.SelectSingleNode("Prioridad") != null)
                         {
@@ -203,7 +203,7 @@ namespace PRIVIMEX
 
                 string mensaje = "Las siguientes normas tienen el uso asignado. Edita las normas y cambia el uso para poder borrar";
                 //EN
-                if (!(this._idioma == LanguageType.Spanish_Modern))
+                if (!(this._idioma == LanguageType.Spanish))
                 {
                     mensaje = "The following rules have the assigned use. Edit the rules and change the usage to delete";
                 }
@@ -274,7 +274,7 @@ namespace PRIVIMEX
             this.txtDESCRIPCION.Text = "";
             this.lblPRIORIDAD.Text = "Prioridad :";
             //EN
-            if (!(this._idioma == LanguageType.Spanish_Modern))
+            if (!(this._idioma == LanguageType.Spanish))
             {
                 this.lblPRIORIDAD.Text = "Priority :"; ;
             }

@@ -4,6 +4,11 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Application = System.Windows.Forms.Application;
+using Autodesk.Revit.ApplicationServices;
+using Autodesk.Revit.DB;
+using Autodesk.Revit.UI;
+using PRIVIMEX.MIS_METODOS;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -52,6 +57,37 @@ namespace PRIVIMEX.Tests
                 File.Copy(f, d);
             }
             return destino;
+        }
+
+        /// <summary>
+        /// Starts the add-in as Revit does (NORMAS_DE_MODELADO on the sample model) with ALMACEN as the
+        /// saved standards store, and returns its result and the main window it opened, if any.
+        /// </summary>
+        public static (Result, frmPANELPRINCIPAL) ARRANCAR(string ALMACEN, LanguageType IDIOMA = LanguageType.Spanish)
+        {
+            APPDATA_VACIO();
+            if (ALMACEN != null) ULTIMA_CONFIGURACION.GUARDAR_ULTIMA_CONFIGURACION(new ULTIMA_CONFIGURACION.UltimaConfiguracion(ALMACEN));
+            Document doc = RevitHost.MODELO.CARGAR(Path.Combine(Path.GetDirectoryName(typeof(UI).Assembly.Location), "modelo_ejemplo.xml"));
+            var uiApp = new UIApplication(new Autodesk.Revit.ApplicationServices.Application { Language = IDIOMA, Username = "agarcia" }, new UIDocument(doc));
+            foreach (var viejo in Application.OpenForms.OfType<frmPANELPRINCIPAL>().ToList()) viejo.Close();
+            string mensaje = "";
+            Result r = new NORMAS_DE_MODELADO().Execute(new ExternalCommandData(uiApp), ref mensaje, new ElementSet());
+            return (r, Application.OpenForms.OfType<frmPANELPRINCIPAL>().LastOrDefault());
+        }
+
+        /// <summary>The main window on the sample store with OBRA chosen in its project combo.</summary>
+        public static frmPANELPRINCIPAL PANEL_CON_OBRA(string OBRA = "OBRA_EJEMPLO")
+        {
+            var (_, panel) = ARRANCAR(COPIA("almacen"));
+            CONTROL<ComboBox>(panel, "cmbOBRAACTIVA").SelectedItem = OBRA;
+            return panel;
+        }
+
+        /// <summary>Clicks the menu buttons in order, as the user does, and returns the form embedded in the work area.</summary>
+        public static Form CLIC(frmPANELPRINCIPAL PANEL, params string[] BOTONES)
+        {
+            foreach (string b in BOTONES) CONTROL<Button>(PANEL, b).PerformClick();
+            return CONTROL<Panel>(PANEL, "pnlAREADETRABAJO").Controls.OfType<Form>().FirstOrDefault();
         }
 
         public static string DATOS => Path.Combine(Path.GetDirectoryName(typeof(UI).Assembly.Location), "data");
