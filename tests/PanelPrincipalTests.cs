@@ -111,6 +111,37 @@ namespace PRIVIMEX.Tests
         }
 
         [Fact]
+        public void Nomenclatura_de_documentos_muestra_la_plantilla_de_la_obra()
+        {
+            Form f = UI.CLIC(UI.PANEL_CON_OBRA(), "btnMODELO", "btnNOMENCLATURAS");
+            Assert.IsType<frmNOMENCLATURAS>(f);
+            Assert.Equal(new[] { "Proyecto", "Disciplina", "Numero" }, NODOS(f, "treeViewPLANTILLA"));
+        }
+
+        [Fact]
+        public void Responsabilidades_equipo_muestra_los_equipos_de_la_obra()
+        {
+            Form f = UI.CLIC(UI.PANEL_CON_OBRA(), "btnAGENTES_EQUIPOS", "btnRESPONSABILIDADES_EQUIPO");
+            Assert.IsType<frmRESPONSABILIDADES_EQUIPO>(f);
+            Assert.Contains("Estructuras", NODOS(f, "treeviewEQUIPOS"));
+        }
+
+        [Fact]
+        public void Normas_abre_el_dialogo_con_las_normas_de_la_obra()
+        {
+            var panel = UI.PANEL_CON_OBRA();
+            bool abierto = false;
+            UI.CON_DIALOGOS(() => UI.CLIC(panel, "btnNORMAS1", "btnNORMAS"), f =>
+            {
+                abierto |= f is frmNORMAS_MODERNO;
+                return false;
+            });
+            Assert.True(abierto);
+            Assert.Equal(2, VALORES_ESTATICOS.ListaNormasGenerales.Count);
+            Assert.Equal(2, VALORES_ESTATICOS.ListaNormasPorCategoria.Count);
+        }
+
+        [Fact]
         public void Ayuda_muestra_el_mensaje_de_ayuda()
         {
             var panel = UI.PANEL_CON_OBRA();
