@@ -278,7 +278,7 @@ namespace PRIVIMEX
                     }
                 }
                 else
-                if (PAR.GetTypeId() == SpecTypeId.Boolean.YesNo)
+                if (PAR.Definition.GetDataType() == SpecTypeId.Boolean.YesNo)
 
                 {                  
                     if (CONDICION == "equal")
@@ -320,7 +320,7 @@ namespace PRIVIMEX
                     }
                 }
                 else
-                if (PAR.GetTypeId() ==    SpecTypeId.Int.Integer)
+                if (PAR.Definition.GetDataType() == SpecTypeId.Int.Integer)
                 {
                     int VALOR_INT = 0;
                     // An empty search value compares against 0; non-numeric text makes
