@@ -56,6 +56,7 @@ namespace PRIVIMEX.Tests
         public void Una_carpeta_inexistente_se_rechaza_con_un_mensaje()
         {
             VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES = "";
+            VALORES_ESTATICOS.IDIOMA_GLOBAL = Autodesk.Revit.ApplicationServices.LanguageType.Spanish;
             using (var f = new frmPEDIR_DIRECTORIO_ALMACEN_ESTANDARES())
             {
                 f.Show();
