@@ -151,10 +151,10 @@ namespace PRIVIMEX
 
                     foreach (Element ELEMENTO in new FilteredElementCollector(_doc).OfCategoryId(CATEGORIA.Id).WhereElementIsNotElementType())
                     {
+                        Element TIPO = _doc.GetElement(ELEMENTO.GetTypeId());
                         foreach (string NOMBREPARAMETRO in PARAMETROS)
                         {
                             Parameter PARAMETRO = ELEMENTO.LookupParameter(NOMBREPARAMETRO);
-                            Element TIPO = _doc.GetElement(ELEMENTO.GetTypeId());
                             if (PARAMETRO == null && TIPO != null) PARAMETRO = TIPO.LookupParameter(NOMBREPARAMETRO);
                             string ESTADO = "";
                             if (PARAMETRO == null)
