@@ -49,15 +49,26 @@ namespace PRIVIMEX
         private void CARGAR_CATEGORIAS()
         {
             cmbCATEGORIA.Items.Clear();
-            foreach (string NOMBRECATEGORIA in _listaElementos.Where(e => e.Category != null && e.Category.CategoryType == CategoryType.Model)
-                .Select(e => e.Category.Name).Distinct().OrderBy(n => n))
+            foreach (Element ELEMENTO in _listaElementos)
             {
-                cmbCATEGORIA.Items.Add(NOMBRECATEGORIA);
+                if (ELEMENTO.Category != null && ELEMENTO.Category.CategoryType == CategoryType.Model && !cmbCATEGORIA.Items.Contains(ELEMENTO.Category.Name))
+                {
+                    cmbCATEGORIA.Items.Add(ELEMENTO.Category.Name);
+                }
             }
+            cmbCATEGORIA.Sorted = true;
         }
         private List<Element> ELEMENTOS_DE_LA_CATEGORIA()
         {
-            return _listaElementos.Where(e => e.Category != null && e.Category.Name == cmbCATEGORIA.Text).ToList();
+            List<Element> LISTA = new List<Element>();
+            foreach (Element ELEMENTO in _listaElementos)
+            {
+                if (ELEMENTO.Category != null && ELEMENTO.Category.Name == cmbCATEGORIA.Text)
+                {
+                    LISTA.Add(ELEMENTO);
+                }
+            }
+            return LISTA;
         }
         private void cmbCATEGORIA_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -65,11 +76,17 @@ namespace PRIVIMEX
             cmbCONDICION.Items.Clear();
             cmbVALOR.Items.Clear();
             cmbVALOR.Text = "";
-            foreach (string NOMBREPARAMETRO in ELEMENTOS_DE_LA_CATEGORIA().SelectMany(el => el.Parameters)
-                .Select(p => p.Definition.Name).Distinct().OrderBy(n => n))
+            foreach (Element ELEMENTO in ELEMENTOS_DE_LA_CATEGORIA())
             {
-                cmbPARAMETRO.Items.Add(NOMBREPARAMETRO);
+                foreach (Parameter PARAMETRO in ELEMENTO.Parameters)
+                {
+                    if (!cmbPARAMETRO.Items.Contains(PARAMETRO.Definition.Name))
+                    {
+                        cmbPARAMETRO.Items.Add(PARAMETRO.Definition.Name);
+                    }
+                }
             }
+            cmbPARAMETRO.Sorted = true;
         }
         private void cmbPARAMETRO_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -80,37 +97,53 @@ namespace PRIVIMEX
             MIS_METODOS.BUSCA_ELEMENTOS.LLENAR_CONDICION_2022(ALMACENAMIENTO, TIPO, cmbCONDICION);
             cmbVALOR.Items.Clear();
             cmbVALOR.Text = "";
-            foreach (string VALOR in BUSCA_ELEMENTOS.DAME_VALORES_DEL_PARAMETRO(NOMBREPARAMETRO, NOMBRECATEGORIA, _listaElementos).Distinct())
+            foreach (string VALOR in BUSCA_ELEMENTOS.DAME_VALORES_DEL_PARAMETRO(NOMBREPARAMETRO, NOMBRECATEGORIA, _listaElementos))
             {
-                cmbVALOR.Items.Add(VALOR);
+                if (!cmbVALOR.Items.Contains(VALOR))
+                {
+                    cmbVALOR.Items.Add(VALOR);
+                }
             }
+            cmbVALOR.Sorted = true;
         }
         #endregion
         #region CHEQUEAR
         private void btnCHEQUEAR_Click(object sender, EventArgs e)
         {
-            bool ES = _idioma == LanguageType.Spanish;
+            string FALTA = "Falta elegir: ";
+            string[] NOMBRES = { "categoría", "parámetro", "condición", "valor" };
+            string NO_CUMPLEN_TEXTO = "Elementos que no cumplen: ";
+            string SI = "Sí";
+            if (_idioma != LanguageType.Spanish)
+            {
+                FALTA = "Missing: ";
+                NOMBRES = new string[] { "category", "parameter", "condition", "value" };
+                NO_CUMPLEN_TEXTO = "Elements that do not meet the check: ";
+                SI = "Yes";
+            }
             List<string> FALTAN = new List<string>();
-            if (cmbCATEGORIA.Text == "") FALTAN.Add(ES ? "categoría" : "category");
-            if (cmbPARAMETRO.Text == "") FALTAN.Add(ES ? "parámetro" : "parameter");
-            if (cmbCONDICION.Text == "") FALTAN.Add(ES ? "condición" : "condition");
-            if (cmbVALOR.Text == "") FALTAN.Add(ES ? "valor" : "value");
+            if (cmbCATEGORIA.Text == "") FALTAN.Add(NOMBRES[0]);
+            if (cmbPARAMETRO.Text == "") FALTAN.Add(NOMBRES[1]);
+            if (cmbCONDICION.Text == "") FALTAN.Add(NOMBRES[2]);
+            if (cmbVALOR.Text == "") FALTAN.Add(NOMBRES[3]);
             if (FALTAN.Count > 0)
             {
-                MessageBox.Show((ES ? "Falta elegir: " : "Missing: ") + string.Join(", ", FALTAN));
+                MessageBox.Show(FALTA + string.Join(", ", FALTAN));
                 return;
             }
             dgvRESULTADOS.Rows.Clear();
             int NO_CUMPLEN = 0;
             foreach (Element ELEMENTO in ELEMENTOS_DE_LA_CATEGORIA())
             {
+                Parameter PAR = ELEMENTO.LookupParameter(cmbPARAMETRO.Text);
+                // An element without the parameter is not subject to the rule.
+                if (PAR == null) continue;
                 bool CUMPLE = BUSCA_ELEMENTOS.CUMPLE_FILTRO_2022(ELEMENTO, cmbPARAMETRO.Text, cmbCONDICION.Text, cmbVALOR.Text);
                 if (!CUMPLE) NO_CUMPLEN++;
-                Parameter PAR = ELEMENTO.LookupParameter(cmbPARAMETRO.Text);
-                string VALOR = PAR == null ? "" : MIS_METODOS.BUSCA_ELEMENTOS.DAME_VALOR_DE_PARAMETRO_DE_TEXTO(PAR);
-                dgvRESULTADOS.Rows.Add(ELEMENTO.Id.ToString(), ELEMENTO.Name, VALOR, CUMPLE ? (ES ? "Sí" : "Yes") : "No");
+                string VALOR = MIS_METODOS.BUSCA_ELEMENTOS.DAME_VALOR_DE_PARAMETRO_DE_TEXTO(PAR);
+                dgvRESULTADOS.Rows.Add(ELEMENTO.Id.ToString(), ELEMENTO.Name, VALOR, CUMPLE ? SI : "No");
             }
-            lblRESULTADO.Text = (ES ? "Elementos que no cumplen: " : "Elements that do not meet the check: ") + NO_CUMPLEN;
+            lblRESULTADO.Text = NO_CUMPLEN_TEXTO + NO_CUMPLEN;
         }
         #endregion
     }

@@ -43,6 +43,7 @@ namespace PRIVIMEX
                 + "La tabla naranja se utiliza para definir los parámetros mínimos de información externa o links que deben estar definidos y cumplimentados en cada categoría." + Environment.NewLine
                 + "En todos los casos habrá de definirse en qué categorías será necesario dicho requerimiento");
             toolTip1.ToolTipTitle = "Ayuda";
+            TRADUCIR_INTERFACE();
         }
 
         private string _directorioObra;
@@ -1395,9 +1396,14 @@ namespace PRIVIMEX
 
             string nfich = VALORES_ESTATICOS.DIRECTORIO_DEL_ADDIN;
             XmlDocument doc = new XmlDocument();
-            // Unlike AÑADIR_CATEGORIAS, this always loads CATEGORIAS.xml whatever _idioma is.
-            // Refreshing a filter therefore shows the names from that file.
-            doc.Load(nfich + "\\CATEGORIAS.xml");
+            if (_idioma == LanguageType.Spanish)
+            {
+                doc.Load(nfich + "\\CATEGORIAS.xml");
+            }
+            else
+            {
+                doc.Load(nfich + "\\CATEGORIAS_ENGLISH.xml");
+            }
             XmlNodeList nodes = doc.SelectNodes("Categorias/Categoria");
 
             List<string> IDNODE = new List<string>();

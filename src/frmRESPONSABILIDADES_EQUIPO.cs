@@ -111,6 +111,10 @@ namespace PRIVIMEX
             string RUTALOD = VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES + "\\PROYECTOS_NOMENCLATOR\\" + _directorioObra + "\\BEP\\LOD.xml";
             xml.Load(RUTALOD);
             string RUTACATEGORIAS = VALORES_ESTATICOS.DIRECTORIO_DEL_ADDIN + "\\CATEGORIAS.xml";
+            if (_idioma != LanguageType.Spanish)
+            {
+                RUTACATEGORIAS = VALORES_ESTATICOS.DIRECTORIO_DEL_ADDIN + "\\CATEGORIAS_ENGLISH.xml";
+            }
 
             foreach (XmlNode nodoCategoria in xml.DocumentElement.SelectNodes("Categoria"))
             {
@@ -128,15 +132,23 @@ namespace PRIVIMEX
 
         private string NOMBRE_TIPO_REQUISITO(string ELEMENTO)
         {
+            string NOMBRE = "Parámetro URL";
+            string NAME = "URL parameter";
             if (ELEMENTO == "Geometria")
             {
-                return _idioma == LanguageType.Spanish ? "Geometría" : "Geometry";
+                NOMBRE = "Geometría";
+                NAME = "Geometry";
             }
             if (ELEMENTO == "ParametroInformacion")
             {
-                return _idioma == LanguageType.Spanish ? "Parámetro de información" : "Information parameter";
+                NOMBRE = "Parámetro de información";
+                NAME = "Information parameter";
             }
-            return _idioma == LanguageType.Spanish ? "Parámetro URL" : "URL parameter";
+            if (_idioma != LanguageType.Spanish)
+            {
+                NOMBRE = NAME;
+            }
+            return NOMBRE;
         }
 
         private void LEER_MODELOS(string EQUIPO)
@@ -144,7 +156,8 @@ namespace PRIVIMEX
             XmlDocument xml = new XmlDocument();
             string RUTAFEDERACION = VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES + "\\PROYECTOS_NOMENCLATOR\\" + _directorioObra + "\\BEP\\FEDERACION_MODELO.xml";
             xml.Load(RUTAFEDERACION);
-            foreach (XmlNode modelo in xml.SelectNodes("Obra/Modelo"))
+            // Sub-models nest inside their parent Modelo, as frmFEDERACION writes them.
+            foreach (XmlNode modelo in xml.SelectNodes("//Modelo"))
             {
                 if (modelo.SelectSingleNode("Equipo").InnerText == EQUIPO)
                 {

@@ -618,6 +618,7 @@ namespace PRIVIMEX
             this.treeViewUNIFORMAT.Name = "treeViewUNIFORMAT";
             this.treeViewUNIFORMAT.Size = new System.Drawing.Size(599, 359);
             this.treeViewUNIFORMAT.TabIndex = 97;
+            this.treeViewUNIFORMAT.AfterCheck += new System.Windows.Forms.TreeViewEventHandler(this.treeViewUNIFORMAT_AfterCheck);
             this.treeViewUNIFORMAT.BeforeCollapse += new System.Windows.Forms.TreeViewCancelEventHandler(this.treeViewUNIFORMAT_BeforeCollapse);
             this.treeViewUNIFORMAT.BeforeExpand += new System.Windows.Forms.TreeViewCancelEventHandler(this.treeViewUNIFORMAT_BeforeExpand);
             // 
@@ -667,6 +668,7 @@ namespace PRIVIMEX
             this.comboBox1.Size = new System.Drawing.Size(404, 24);
             this.comboBox1.Sorted = true;
             this.comboBox1.TabIndex = 103;
+            this.comboBox1.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
             // 
             // label2
             // 

@@ -56,10 +56,10 @@ namespace PRIVIMEX.Tests
                 Assert.Equal(cmbVALOR.Items.Cast<string>().Distinct().Count(), cmbVALOR.Items.Count);
                 cmbVALOR.Text = valor;
                 Assert.Empty(UI.CON_DIALOGOS(UI.CONTROL<Button>(f, "btnCHEQUEAR").PerformClick));
-                // The five walls: two types and three instances.
-                Assert.Equal(5, FILAS(f).Length);
+                // The three wall instances carry the parameter; the two wall types do not and are left out.
+                Assert.Equal("2001 2002 2003", string.Join(" ", FILAS(f).Select(x => x.Cells[0].Value)));
                 Assert.Equal(esperados, string.Join(" ", FILAS(f).Where(x => (string)x.Cells[3].Value == "Sí").Select(x => x.Cells[0].Value)));
-                Assert.Equal("Elementos que no cumplen: " + (5 - esperados.Split(' ').Length), UI.CONTROL<Label>(f, "lblRESULTADO").Text);
+                Assert.Equal("Elementos que no cumplen: " + (3 - esperados.Split(' ').Length), UI.CONTROL<Label>(f, "lblRESULTADO").Text);
             }
         }
 

@@ -59,10 +59,13 @@ namespace PRIVIMEX.Tests
                 var categorias = UI.CONTROL<TreeView>(navegador, "treeviewCATEGORIAS");
                 UI.CON_DIALOGOS(() => categorias.SelectedNode = categorias.Nodes.Cast<TreeNode>().First(n => n.Text == "Muros"));
                 Assert.Equal(new[] { "Muros exteriores" }, TEXTOS(normas));
+                // Selecting a standard shows it with no message box (the sample standards carry no picture).
+                Assert.Empty(UI.CON_DIALOGOS(() => normas.SelectedNode = normas.Nodes[0]));
                 Assert.Equal(new[] { "Muros exteriores", "Modelar muros por capas.", "", "Muros" }, DOBLE_CLIC(navegador, normas.Nodes[0]));
 
                 UI.CON_DIALOGOS(() => UI.CONTROL<RadioButton>(navegador, "rdbGENERALES").Checked = true);
                 Assert.Equal(new[] { "Coordenadas compartidas", "Nombres de niveles" }, TEXTOS(normas));
+                Assert.Empty(UI.CON_DIALOGOS(() => normas.SelectedNode = normas.Nodes[1]));
                 Assert.Equal(new[] { "Coordenadas compartidas", "Todos los modelos comparten coordenadas.", "Coordinacion", "" }, DOBLE_CLIC(navegador, normas.Nodes[0]));
             }
         }
@@ -95,33 +98,41 @@ namespace PRIVIMEX.Tests
             }
         }
 
+        /// <summary>Selects a team and returns its requirement rows and its models.</summary>
+        static string[] VER(Form f, string equipo)
+        {
+            var equipos = UI.CONTROL<TreeView>(f, "treeviewEQUIPOS");
+            equipos.SelectedNode = equipos.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(g => g.Nodes.Cast<TreeNode>().Prepend(g)).First(n => n.Text == equipo);
+            return UI.CONTROL<DataGridView>(f, "dataGridViewREQUISITOS").Rows.Cast<DataGridViewRow>().Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value)))
+                .Concat(UI.CONTROL<ListBox>(f, "lstMODELOS").Items.Cast<string>()).ToArray();
+        }
+
         [Fact]
         public void Responsabilidades_de_un_equipo_son_sus_requisitos_LOD_y_sus_modelos()
         {
-            PREPARAR(LanguageType.Spanish);
-            using (var f = new frmRESPONSABILIDADES_EQUIPO())
-            {
-                f.Show();
-                var equipos = UI.CONTROL<TreeView>(f, "treeviewEQUIPOS");
-                var requisitos = UI.CONTROL<DataGridView>(f, "dataGridViewREQUISITOS");
-                var modelos = UI.CONTROL<ListBox>(f, "lstMODELOS");
-                string[] VER(string equipo)
-                {
-                    equipos.SelectedNode = equipos.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(g => g.Nodes.Cast<TreeNode>().Prepend(g)).First(n => n.Text == equipo);
-                    return requisitos.Rows.Cast<DataGridViewRow>().Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value)))
-                        .Concat(modelos.Items.Cast<string>()).ToArray();
-                }
-                Assert.Equal(new[] { "Estudio A", "Arquitectura", "Paisajismo", "Ingenieria B", "Estructuras", "MEP" },
-                    equipos.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(g => g.Nodes.Cast<TreeNode>().Select(t => t.Text).Prepend(g.Text)));
-                Assert.Equal(new[] { "Muros|Parámetro de información|Resistencia al fuego", "EST" }, VER("Estructuras"));
-                Assert.Equal(new[] {
-                    "Muros|Geometría|Capas reales", "Muros|Parámetro de información|Comentarios",
-                    "Muros|Parámetro de información|Comentarios de tipo", "Muros|Parámetro URL|URL_Ficha",
-                    "Ventanas|Parámetro de información|Fabricante", "Ventanas|Parámetro de información|Marca",
-                    "Puertas|Parámetro de información|Comentarios", "ARQ" }, VER("Arquitectura"));
-                Assert.Empty(VER("Paisajismo"));
-                Assert.Empty(VER("Estudio A"));
-            }
+            var panel = UI.PANEL_CON_OBRA();
+            // EST as a sub-model of ARQ, as frmFEDERACION nests them.
+            string ruta = Path.Combine(VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES, "PROYECTOS_NOMENCLATOR", "OBRA_EJEMPLO", "BEP", "FEDERACION_MODELO.xml");
+            var xml = new XmlDocument();
+            xml.Load(ruta);
+            xml.SelectSingleNode("Obra/Modelo").AppendChild(xml.SelectSingleNode("Obra/Modelo[Nombre='EST']"));
+            xml.Save(ruta);
+
+            Form f = UI.CLIC(panel, "btnAGENTES_EQUIPOS", "btnRESPONSABILIDADES_EQUIPO");
+            Assert.IsType<frmRESPONSABILIDADES_EQUIPO>(f);
+            Assert.Equal(new[] { "Estudio A", "Arquitectura", "Paisajismo", "Ingenieria B", "Estructuras", "MEP" },
+                UI.CONTROL<TreeView>(f, "treeviewEQUIPOS").Nodes[0].Nodes.Cast<TreeNode>().SelectMany(g => g.Nodes.Cast<TreeNode>().Select(t => t.Text).Prepend(g.Text)));
+            Assert.Equal(new[] { "Muros|Parámetro de información|Resistencia al fuego", "EST" }, VER(f, "Estructuras"));
+            Assert.Equal(new[] {
+                "Muros|Geometría|Capas reales", "Muros|Parámetro de información|Comentarios",
+                "Muros|Parámetro de información|Comentarios de tipo", "Muros|Parámetro URL|URL_Ficha",
+                "Ventanas|Parámetro de información|Fabricante", "Ventanas|Parámetro de información|Marca",
+                "Puertas|Parámetro de información|Comentarios", "ARQ" }, VER(f, "Arquitectura"));
+            Assert.Empty(VER(f, "Paisajismo"));
+            Assert.Empty(VER(f, "Estudio A"));
+
+            f = UI.CLIC(UI.PANEL_CON_OBRA(IDIOMA: LanguageType.English_USA), "btnAGENTES_EQUIPOS", "btnRESPONSABILIDADES_EQUIPO");
+            Assert.Equal(new[] { "Walls|Information parameter|Resistencia al fuego", "EST" }, VER(f, "Estructuras"));
         }
     }
 }

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
+using LanguageType = Autodesk.Revit.ApplicationServices.LanguageType;
 using Xunit;
 
 namespace PRIVIMEX.Tests
@@ -49,7 +50,7 @@ namespace PRIVIMEX.Tests
             var panel = UI.PANEL_CON_OBRA();
             string bep = Path.Combine(VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES, "PROYECTOS_NOMENCLATOR", "OBRA_EJEMPLO", "BEP");
             string xml = Path.Combine(bep, "ETIQUETAS.xml");
-            File.WriteAllText(xml, File.ReadAllText(xml).Replace(">tag.png<", ">" + Path.Combine(bep, "IMAGES", "tag.png") + "<"));
+            File.WriteAllText(xml, File.ReadAllText(xml).Replace(@">C:\ALMACEN\PROYECTOS_NOMENCLATOR\OBRA_EJEMPLO\BEP\IMAGES\tag.png<", ">" + Path.Combine(bep, "IMAGES", "tag.png") + "<"));
 
             Form f = UI.CLIC(panel, "btnETIQUETAS1");
             Assert.IsType<frmETIQUETAS>(f);
@@ -75,14 +76,31 @@ namespace PRIVIMEX.Tests
             Assert.Equal(new object[] { "Comentarios", "Acabado" }, FILA(f, "dataGridViewINFORMACION", 0).Take(2));
             Assert.Equal(new object[] { "URL_Ficha", "Ficha tecnica" }, FILA(f, "dataGridViewLINKS", 0).Take(2));
 
-            string elegidos = null;
+            string elegidos = null, filtrados = null, marcados = null;
             UI.CON_DIALOGOS(() => CLIC_CELDA(UI.CONTROL<DataGridView>(f, "datagridviewGEOMETRIA"), 2, 0, false), d =>
             {
-                if (d is frmUNIFORMAT) elegidos = UI.CONTROL<TextBox>(d, "txtSELECCIONADOS").Text.Trim();
+                if (!(d is frmUNIFORMAT)) return false;
+                var seleccionados = UI.CONTROL<TextBox>(d, "txtSELECCIONADOS");
+                elegidos = seleccionados.Text.Trim();
+                var arbol = UI.CONTROL<TreeView>(d, "treeViewUNIFORMAT");
+                UI.CONTROL<ComboBox>(d, "comboBox1").SelectedItem = "Muros";
+                filtrados = string.Join(",", TODOS(arbol.Nodes[0].Nodes).Select(n => n.Text.Split(' ')[0]));
+                arbol.Nodes[0].Nodes[0].Checked = true;
+                marcados = seleccionados.Text.Trim();
                 return false;
             });
             Assert.Equal("B2010 - Exterior Walls", elegidos);
+            Assert.Equal("B,B20,B2010,B2010100", filtrados);
+            Assert.Equal("B - Shell", marcados);
+
+            f = UI.CLIC(UI.PANEL_CON_OBRA(IDIOMA: LanguageType.English_USA), "btnNORMAS1", "btnLOIN");
+            Assert.Equal("Category", UI.CONTROL<Label>(f, "lblCATEGORIA").Text);
+            Assert.Equal("Help", ((ToolTip)typeof(frmLOD).GetField("toolTip1", PRIVADO).GetValue(f)).ToolTipTitle);
+            UI.CONTROL<ComboBox>(f, "cmbFILTRARFASE").SelectedItem = "Proyecto de ejecucion";
+            Assert.Equal(new[] { "Windows" }, UI.CONTROL<TreeView>(f, "treeviewCATEGORIAS").Nodes.Cast<TreeNode>().Select(n => n.Text));
         }
+
+        static System.Collections.Generic.IEnumerable<TreeNode> TODOS(TreeNodeCollection nodos) => nodos.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(TODOS(n.Nodes)));
 
         [Fact]
         public void Matriz_lista_el_clash_de_la_obra()

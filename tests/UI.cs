@@ -76,9 +76,9 @@ namespace PRIVIMEX.Tests
         }
 
         /// <summary>The main window on the sample store with OBRA chosen in its project combo.</summary>
-        public static frmPANELPRINCIPAL PANEL_CON_OBRA(string OBRA = "OBRA_EJEMPLO")
+        public static frmPANELPRINCIPAL PANEL_CON_OBRA(string OBRA = "OBRA_EJEMPLO", LanguageType IDIOMA = LanguageType.Spanish)
         {
-            var (_, panel) = ARRANCAR(COPIA("almacen"));
+            var (_, panel) = ARRANCAR(COPIA("almacen"), IDIOMA);
             CONTROL<ComboBox>(panel, "cmbOBRAACTIVA").SelectedItem = OBRA;
             return panel;
         }
