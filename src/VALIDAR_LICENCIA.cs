@@ -1,4 +1,3 @@
-using System;
 using System.Reflection;
 using System.Windows.Forms;
 using Autodesk.Revit.ApplicationServices;
@@ -14,8 +13,7 @@ namespace PRIVIMEX
 
         public static bool ValidateLicense()
         {
-            bool NECESITA_ACTIVACION = false;
-            return new QLM.LicenseValidator().ValidateLicenseAtStartup(Environment.MachineName, ref NECESITA_ACTIVACION, ref _mensaje);
+            return new QLM.LicenseValidator().CheckLicence(out _mensaje);
         }
 
         public static void DisplayLicenseForm()

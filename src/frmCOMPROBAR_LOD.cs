@@ -17,14 +17,12 @@ namespace PRIVIMEX
     /// </summary>
     public partial class frmCOMPROBAR_LOD : Form
     {
-        private UIApplication _uiApp;
         private LanguageType _idioma;
         private Document _doc;
         private string _directorioObra = "";
 
         public frmCOMPROBAR_LOD(UIApplication UIAPP, LanguageType IDIOMA, Document DOC)
         {
-            _uiApp = UIAPP;
             _idioma = IDIOMA;
             _doc = DOC;
             InitializeComponent();

@@ -8,38 +8,6 @@ namespace PRIVIMEX.Tests
 {
     public class AlmacenYLicenciaTests
     {
-        static bool ACEPTAR_CARPETA(Form f, string carpeta)
-        {
-            if (!(f is frmPEDIR_DIRECTORIO_ALMACEN_ESTANDARES)) return false;
-            UI.CONTROL<TextBox>(f, "txtDIRECTORIO").Text = carpeta;
-            UI.CONTROL<Button>(f, "btnACEPTAR").PerformClick();
-            return true;
-        }
-
-        [Fact]
-        public void Sin_carpeta_guardada_pregunta_y_cancelar_deja_vacio()
-        {
-            UI.APPDATA_VACIO();
-            VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES = "algo";
-            var vistos = UI.CON_DIALOGOS(BUSCA_DIRECTORIOS_Y_ARCHIVOS.BUSCA_Y_ALMACENA_DIRECTORIO_DE_ALMACENAMIENTO_DE_ESTANDARES);
-            Assert.Single(vistos);
-            Assert.Equal("", VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES);
-        }
-
-        [Fact]
-        public void Carpeta_aceptada_se_guarda_y_la_siguiente_busqueda_la_usa_sin_preguntar()
-        {
-            UI.APPDATA_VACIO();
-            string almacen = UI.COPIA("almacen");
-            UI.CON_DIALOGOS(BUSCA_DIRECTORIOS_Y_ARCHIVOS.BUSCA_Y_ALMACENA_DIRECTORIO_DE_ALMACENAMIENTO_DE_ESTANDARES, f => ACEPTAR_CARPETA(f, almacen));
-            Assert.Equal(almacen, VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES);
-
-            VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES = "";
-            var vistos = UI.CON_DIALOGOS(BUSCA_DIRECTORIOS_Y_ARCHIVOS.BUSCA_Y_ALMACENA_DIRECTORIO_DE_ALMACENAMIENTO_DE_ESTANDARES);
-            Assert.Empty(vistos);
-            Assert.Equal(almacen, VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES);
-        }
-
         [Fact]
         public void Carpeta_guardada_que_ya_no_existe_vuelve_a_preguntar()
         {
@@ -66,15 +34,6 @@ namespace PRIVIMEX.Tests
                 Assert.True(f.Visible);
             }
             Assert.Equal("", VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES);
-        }
-
-        [Fact]
-        public void La_licencia_se_rechaza_siempre()
-        {
-            Assert.False(VALIDAR_LICENCIA.ValidateLicense());
-            var vistos = UI.CON_DIALOGOS(VALIDAR_LICENCIA.DisplayLicenseForm);
-            Assert.Contains(vistos, v => v.Contains("refused"));
-            Assert.False(VALIDAR_LICENCIA.ValidateLicense());
         }
     }
 }

@@ -33,16 +33,6 @@ namespace PRIVIMEX.Tests
             CLICK(f, boton);
         }
 
-        /// <summary>Answers Mono's folder dialog: sets the path on the dialog behind the window and accepts.</summary>
-        static bool ELEGIR_CARPETA(Form f, string carpeta)
-        {
-            var dueño = typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic).GetField("owner", PRIVADO);
-            if (!(dueño.DeclaringType.IsInstanceOfType(f) && dueño.GetValue(f) is FolderBrowserDialog dialogo)) return false;
-            dialogo.SelectedPath = carpeta;
-            ((Button)typeof(FolderBrowserDialog).GetField("okButton", PRIVADO).GetValue(dialogo)).PerformClick();
-            return true;
-        }
-
         static (frmNOMENCLATURAS, DataGridView, string) COMPROBAR(params string[] archivos)
         {
             string carpeta = Path.Combine(Path.GetTempPath(), "privimex_docs_" + System.Guid.NewGuid().ToString("N"));
@@ -50,7 +40,7 @@ namespace PRIVIMEX.Tests
             foreach (string a in archivos) File.WriteAllText(Path.Combine(carpeta, a), "x");
             var f = new frmNOMENCLATURAS("OBRA_EJEMPLO", LanguageType.Spanish);
             f.Show();
-            UI.CON_DIALOGOS(() => CLICK(f, "btnCOMPROBAR"), d => ELEGIR_CARPETA(d, carpeta));
+            UI.CON_DIALOGOS(() => CLICK(f, "btnCOMPROBAR"), d => UI.ACEPTAR_DIALOGO(d, carpeta));
             return (f, UI.CONTROL<DataGridView>(f, "dataGridViewARCHIVOS"), carpeta);
         }
 

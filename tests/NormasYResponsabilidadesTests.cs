@@ -10,15 +10,26 @@ namespace PRIVIMEX.Tests
 {
     public class NormasYResponsabilidadesTests
     {
-        static string PREPARAR(LanguageType idioma)
+        /// <summary>
+        /// Opens the standards window from the main window's menu and runs PRUEBA on it while it is open;
+        /// the modal windows PRUEBA opens are answered by its own calls.
+        /// </summary>
+        static void NORMAS(frmPANELPRINCIPAL panel, System.Action<frmNORMAS_MODERNO> PRUEBA)
         {
-            string almacen = UI.COPIA("almacen");
-            VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES = almacen;
-            VALORES_ESTATICOS.DIRECTORIO_DEL_ADDIN = Path.GetDirectoryName(typeof(PRIVIMEX.App).Assembly.Location) + "\\";
-            VALORES_ESTATICOS.IDIOMA_GLOBAL = idioma;
-            VALORES_ESTATICOS.DIRECTORIO = "OBRA_EJEMPLO";
-            VALORES_ESTATICOS.LICENCIA = false;
-            return almacen;
+            bool abierto = false, dentro = false;
+            System.Exception fallo = null;
+            UI.CON_DIALOGOS(() => UI.CLIC(panel, "btnNORMAS1", "btnNORMAS"), f =>
+            {
+                if (dentro) return true;
+                if (!(f is frmNORMAS_MODERNO normas)) return false;
+                abierto = dentro = true;
+                try { PRUEBA(normas); }
+                catch (System.Exception e) { fallo = e; }
+                dentro = false;
+                return false;
+            });
+            Assert.True(abierto);
+            if (fallo != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(fallo).Throw();
         }
 
         static string[] TEXTOS(TreeView arbol) => arbol.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
@@ -40,10 +51,8 @@ namespace PRIVIMEX.Tests
         [Fact]
         public void Normas_lista_generales_y_por_categoria_y_el_doble_clic_abre_su_norma()
         {
-            PREPARAR(LanguageType.Spanish);
-            using (var f = new frmNORMAS_MODERNO(VALORES_ESTATICOS.DIRECTORIO))
+            NORMAS(UI.PANEL_CON_OBRA(), f =>
             {
-                f.Show();
                 Assert.Equal(new[] { "Nombres de niveles", "Coordenadas compartidas" }, VALORES_ESTATICOS.ListaNormasGenerales.Select(n => n._nombre));
                 Assert.Equal(new[] { "Muros exteriores", "Ventanas con fabricante" }, VALORES_ESTATICOS.ListaNormasPorCategoria.Select(n => n._nombre));
                 NORMA muro = VALORES_ESTATICOS.ListaNormasPorCategoria[0];
@@ -67,14 +76,14 @@ namespace PRIVIMEX.Tests
                 Assert.Equal(new[] { "Coordenadas compartidas", "Nombres de niveles" }, TEXTOS(normas));
                 Assert.Empty(UI.CON_DIALOGOS(() => normas.SelectedNode = normas.Nodes[1]));
                 Assert.Equal(new[] { "Coordenadas compartidas", "Todos los modelos comparten coordenadas.", "Coordinacion", "" }, DOBLE_CLIC(navegador, normas.Nodes[0]));
-            }
+            });
         }
 
         [Fact]
         public void Sin_licencia_se_ven_cinco_normas_generales_y_las_pestanas_en_ingles_van_en_su_orden()
         {
-            string almacen = PREPARAR(LanguageType.English_USA);
-            string ruta = Path.Combine(almacen, "PROYECTOS_NOMENCLATOR", "OBRA_EJEMPLO", "BEP", "PROTOCOLO_GENERALES.xml");
+            var panel = UI.PANEL_CON_OBRA(IDIOMA: LanguageType.English_USA);
+            string ruta = Path.Combine(VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES, "PROYECTOS_NOMENCLATOR", "OBRA_EJEMPLO", "BEP", "PROTOCOLO_GENERALES.xml");
             var xml = new XmlDocument();
             xml.Load(ruta);
             for (int i = 3; i <= 7; i++)
@@ -85,9 +94,8 @@ namespace PRIVIMEX.Tests
             }
             xml.Save(ruta);
 
-            using (var f = new frmNORMAS_MODERNO(VALORES_ESTATICOS.DIRECTORIO))
+            NORMAS(panel, f =>
             {
-                f.Show();
                 Assert.Equal(7, VALORES_ESTATICOS.ListaNormasGenerales.Count);
                 Assert.Contains("Modelling standards", f.Text);
                 var navegador = UI.CONTROL<frmNORMAS_GENERALES2>(f, "frmNORMAS_GENERALES2");
@@ -95,7 +103,7 @@ namespace PRIVIMEX.Tests
                     UI.CONTROL<TabControl>(navegador, "tabPESTAÑAS").TabPages.Cast<TabPage>().Select(t => t.Text));
                 UI.CON_DIALOGOS(() => UI.CONTROL<RadioButton>(navegador, "rdbGENERALES").Checked = true);
                 Assert.Equal(5, UI.CONTROL<TreeView>(navegador, "treeviewNORMAS").Nodes.Count);
-            }
+            });
         }
 
         /// <summary>Selects a team and returns its requirement rows and its models.</summary>

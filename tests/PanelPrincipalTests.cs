@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Autodesk.Revit.UI;
+using PRIVIMEX.MIS_METODOS;
 using Xunit;
 
 namespace PRIVIMEX.Tests
@@ -64,6 +65,7 @@ namespace PRIVIMEX.Tests
                 return true;
             });
             Assert.Equal(otro, VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES);
+            Assert.Equal(otro, ULTIMA_CONFIGURACION.LEER_ULTIMA_CONFIGURACION()._ultimoDirectorioEstandares);
             Assert.Contains("OBRA_NUEVA", UI.CONTROL<ComboBox>(panel, "cmbOBRAACTIVA").Items.Cast<string>());
         }
 
@@ -116,29 +118,6 @@ namespace PRIVIMEX.Tests
             Form f = UI.CLIC(UI.PANEL_CON_OBRA(), "btnMODELO", "btnNOMENCLATURAS");
             Assert.IsType<frmNOMENCLATURAS>(f);
             Assert.Equal(new[] { "Proyecto", "Disciplina", "Numero" }, NODOS(f, "treeViewPLANTILLA"));
-        }
-
-        [Fact]
-        public void Responsabilidades_equipo_muestra_los_equipos_de_la_obra()
-        {
-            Form f = UI.CLIC(UI.PANEL_CON_OBRA(), "btnAGENTES_EQUIPOS", "btnRESPONSABILIDADES_EQUIPO");
-            Assert.IsType<frmRESPONSABILIDADES_EQUIPO>(f);
-            Assert.Contains("Estructuras", NODOS(f, "treeviewEQUIPOS"));
-        }
-
-        [Fact]
-        public void Normas_abre_el_dialogo_con_las_normas_de_la_obra()
-        {
-            var panel = UI.PANEL_CON_OBRA();
-            bool abierto = false;
-            UI.CON_DIALOGOS(() => UI.CLIC(panel, "btnNORMAS1", "btnNORMAS"), f =>
-            {
-                abierto |= f is frmNORMAS_MODERNO;
-                return false;
-            });
-            Assert.True(abierto);
-            Assert.Equal(2, VALORES_ESTATICOS.ListaNormasGenerales.Count);
-            Assert.Equal(2, VALORES_ESTATICOS.ListaNormasPorCategoria.Count);
         }
 
         [Fact]

@@ -28,22 +28,6 @@ namespace PRIVIMEX.Tests
             typeof(DataGridView).GetMethod(raton ? "OnCellMouseClick" : "OnCellClick", PRIVADO).Invoke(rejilla, new[] { args });
         }
 
-        /// <summary>Answers a folder or file dialog (Mono's own windows) with RUTA and accepts it.</summary>
-        static bool ACEPTAR_DIALOGO(Form f, string RUTA)
-        {
-            object dialogo = f.GetType().GetField("owner", PRIVADO)?.GetValue(f);
-            if (dialogo is FolderBrowserDialog carpeta)
-            {
-                carpeta.SelectedPath = RUTA;
-                ((Button)typeof(FolderBrowserDialog).GetField("okButton", PRIVADO).GetValue(carpeta)).PerformClick();
-                return true;
-            }
-            if (!(dialogo is FileDialog archivo)) return false;
-            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", PRIVADO).GetValue(archivo)).Text = RUTA;
-            ((Button)typeof(FileDialog).GetField("openSaveButton", PRIVADO).GetValue(archivo)).PerformClick();
-            return true;
-        }
-
         [Fact]
         public void Etiquetas_muestra_las_etiquetas_de_la_categoria_y_amplia_su_imagen()
         {
@@ -124,7 +108,7 @@ namespace PRIVIMEX.Tests
 
             string carpeta = Path.Combine(Path.GetTempPath(), "privimex_chk_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(carpeta);
-            var vistos = UI.CON_DIALOGOS(UI.CONTROL<Button>(f, "btnGRABARPARAMETRO").PerformClick, d => ACEPTAR_DIALOGO(d, carpeta));
+            var vistos = UI.CON_DIALOGOS(UI.CONTROL<Button>(f, "btnGRABARPARAMETRO").PerformClick, d => UI.ACEPTAR_DIALOGO(d, carpeta));
             string informe = Directory.GetFiles(carpeta, "CHECK_General_*.xml").Single();
             Assert.Contains(vistos, v => v.Contains("Se ha guardado el chequeo en"));
             var xml = new XmlDocument();
@@ -135,7 +119,7 @@ namespace PRIVIMEX.Tests
 
             f = UI.CLIC(panel, "btnCHEQUEOS");
             Assert.False(NODO(f, "treeviewCATEGORIAS", "Generalidades").Nodes[0].Checked);
-            UI.CON_DIALOGOS(UI.CONTROL<Button>(f, "button1").PerformClick, d => ACEPTAR_DIALOGO(d, informe));
+            UI.CON_DIALOGOS(UI.CONTROL<Button>(f, "button1").PerformClick, d => UI.ACEPTAR_DIALOGO(d, informe));
             Assert.Equal(informe, UI.CONTROL<TextBox>(f, "txtULTIMOCHEQUEO").Text);
             TreeNode generalidades = NODO(f, "treeviewCATEGORIAS", "Generalidades");
             Assert.True(generalidades.Nodes[0].Checked);

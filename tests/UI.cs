@@ -43,6 +43,23 @@ namespace PRIVIMEX.Tests
             return vistos;
         }
 
+        /// <summary>Answers a folder or file dialog (Mono's own windows) with RUTA and accepts it.</summary>
+        public static bool ACEPTAR_DIALOGO(Form f, string RUTA)
+        {
+            const BindingFlags PRIVADO = BindingFlags.NonPublic | BindingFlags.Instance;
+            object dialogo = f.GetType().GetField("owner", PRIVADO)?.GetValue(f);
+            if (dialogo is FolderBrowserDialog carpeta)
+            {
+                carpeta.SelectedPath = RUTA;
+                ((Button)typeof(FolderBrowserDialog).GetField("okButton", PRIVADO).GetValue(carpeta)).PerformClick();
+                return true;
+            }
+            if (!(dialogo is FileDialog archivo)) return false;
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", PRIVADO).GetValue(archivo)).Text = RUTA;
+            ((Button)typeof(FileDialog).GetField("openSaveButton", PRIVADO).GetValue(archivo)).PerformClick();
+            return true;
+        }
+
         public static T CONTROL<T>(Control padre, string nombre) where T : Control =>
             (T)padre.Controls.Find(nombre, true).First();
 

@@ -20,7 +20,6 @@ namespace MetroFramework.Controls
         public MetroTextBoxSize FontSize { get; set; }
         public MetroTextBoxWeight FontWeight { get; set; }
         public bool UseCustomBackColor { get; set; }
-        public bool UseCustomForeColor { get; set; }
         public bool UseSelectable { get; set; }
         public Color WaterMarkColor { get; set; }
         public Font WaterMarkFont { get; set; }

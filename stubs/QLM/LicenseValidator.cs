@@ -7,10 +7,10 @@ namespace QLM
     {
         public const string REFUSED = "The licence server refused the licence: no valid licence is installed.";
 
-        public bool ValidateLicenseAtStartup(string computerID, ref bool needsActivation, ref string returnMsg)
+        // The licence check VALIDAR_LICENCIA makes: always refused, with the reason.
+        public bool CheckLicence(out string message)
         {
-            needsActivation = true;
-            returnMsg = REFUSED;
+            message = REFUSED;
             return false;
         }
 

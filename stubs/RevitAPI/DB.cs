@@ -71,8 +71,8 @@ namespace Autodesk.Revit.DB
     }
 
     public enum StorageType { None, Integer, Double, String, ElementId }
-    public enum CategoryType { Invalid, Model, Annotation, AnalyticalModel, Internal }
-    public enum ViewFamily { Invalid, ThreeDimensional, FloorPlan }
+    public enum CategoryType { Model }
+    public enum ViewFamily { ThreeDimensional }
 
     public class Category
     {
@@ -100,16 +100,15 @@ namespace Autodesk.Revit.DB
     public class Parameter
     {
         object _value;
-        public Parameter(string name, StorageType storage, ForgeTypeId dataType, object value, bool readOnly = false)
+        public Parameter(string name, StorageType storage, ForgeTypeId dataType, object value)
         {
             Definition = new Definition(name, dataType);
             StorageType = storage;
-            IsReadOnly = readOnly;
             _value = value;
         }
         public Definition Definition { get; }
         public StorageType StorageType { get; }
-        public bool IsReadOnly { get; }
+        public bool IsReadOnly => false;
         public bool IsShared => false;
         public Guid GUID => Guid.Empty;
         public ElementId Id => new ElementId(-(Math.Abs(Definition.Name.GetHashCode()) % 1000000) - 1000000);
@@ -121,7 +120,6 @@ namespace Autodesk.Revit.DB
         public string AsString() => StorageType == StorageType.String ? (string)_value ?? "" : null;
         public int AsInteger() => StorageType == StorageType.Integer && _value != null ? (int)_value : 0;
         public double AsDouble() => StorageType == StorageType.Double && _value != null ? (double)_value : 0;
-        public ElementId AsElementId() => _value as ElementId ?? ElementId.InvalidElementId;
 
         /// <summary>The value as shown to the user: lengths in millimetres, Yes/No for yes/no; "" for text.</summary>
         public string AsValueString()
@@ -145,7 +143,7 @@ namespace Autodesk.Revit.DB
 
         bool Store(StorageType kind, object value)
         {
-            if (IsReadOnly || StorageType != kind) return false;
+            if (StorageType != kind) return false;
             _value = value;
             return true;
         }
@@ -158,7 +156,6 @@ namespace Autodesk.Revit.DB
     public class ParameterSet : IEnumerable<Parameter>
     {
         internal readonly List<Parameter> Items = new List<Parameter>();
-        public int Size => Items.Count;
         public IEnumerator<Parameter> GetEnumerator() => Items.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
@@ -185,7 +182,7 @@ namespace Autodesk.Revit.DB
 
     public class CompoundStructureLayer
     {
-        public double Width { get; set; }
+        public double Width { get; }
     }
 
     public class CompoundStructure
@@ -195,8 +192,7 @@ namespace Autodesk.Revit.DB
     public class HostObjAttributes : ElementType
     {
         public HostObjAttributes(ElementId id, string name, Category category) : base(id, name, category) { }
-        public CompoundStructure Structure { get; set; }
-        public CompoundStructure GetCompoundStructure() => Structure;
+        public CompoundStructure GetCompoundStructure() => null;
     }
     public class WallType : HostObjAttributes { public WallType(ElementId id, string name, Category category) : base(id, name, category) { } }
     public class FloorType : HostObjAttributes { public FloorType(ElementId id, string name, Category category) : base(id, name, category) { } }
@@ -241,28 +237,22 @@ namespace Autodesk.Revit.DB
         public FilteredElementCollector WhereElementIsNotElementType() => Where(e => !(e is ElementType));
         public FilteredElementCollector OfClass(Type type) => Where(type.IsInstanceOfType);
         public FilteredElementCollector OfCategoryId(ElementId categoryId) => Where(e => e.Category != null && e.Category.Id == categoryId);
-        public IList<Element> ToElements() => _items.ToList();
         public IEnumerator<Element> GetEnumerator() => _items.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
-    public class ElementSet : IEnumerable<Element>
+    public class ElementSet
     {
-        readonly List<Element> _items = new List<Element>();
-        public IEnumerator<Element> GetEnumerator() => _items.GetEnumerator();
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
-    public enum TransactionStatus { Uninitialized, Started, Committed, RolledBack }
+    public enum TransactionStatus { Started = 1, Committed, RolledBack }
 
     public class Transaction : IDisposable
     {
-        public Transaction(Document document, string name) { Name = name; }
-        public string Name { get; }
-        public TransactionStatus Status { get; private set; }
-        public TransactionStatus Start() => Status = TransactionStatus.Started;
-        public TransactionStatus Commit() => Status = TransactionStatus.Committed;
-        public TransactionStatus RollBack() => Status = TransactionStatus.RolledBack;
-        public void Dispose() { if (Status == TransactionStatus.Started) RollBack(); }
+        TransactionStatus _status;
+        public Transaction(Document document, string name) { }
+        public TransactionStatus Start() => _status = TransactionStatus.Started;
+        public TransactionStatus Commit() => _status = TransactionStatus.Committed;
+        public void Dispose() { if (_status == TransactionStatus.Started) _status = TransactionStatus.RolledBack; }
     }
 }

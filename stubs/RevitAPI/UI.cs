@@ -8,27 +8,25 @@ using Autodesk.Revit.DB;
 
 namespace Autodesk.Revit.Attributes
 {
-    public enum TransactionMode { Manual, ReadOnly }
+    public enum TransactionMode { Manual }
     public enum RegenerationOption { Manual }
 
     [AttributeUsage(AttributeTargets.Class)]
     public class TransactionAttribute : Attribute
     {
-        public TransactionAttribute(TransactionMode mode) { Mode = mode; }
-        public TransactionMode Mode { get; }
+        public TransactionAttribute(TransactionMode mode) { }
     }
 
     [AttributeUsage(AttributeTargets.Class)]
     public class RegenerationAttribute : Attribute
     {
-        public RegenerationAttribute(RegenerationOption option) { Option = option; }
-        public RegenerationOption Option { get; }
+        public RegenerationAttribute(RegenerationOption option) { }
     }
 }
 
 namespace Autodesk.Revit.ApplicationServices
 {
-    public enum LanguageType { Unknown, English_USA, German, Spanish, French, Italian, Dutch, Chinese_Simplified, Chinese_Traditional, Japanese, Korean, Russian, Czech, Polish, Hungarian, Brazilian_Portuguese, English_GB, Spanish_Modern }
+    public enum LanguageType { Unknown, English_USA, German, Spanish, French, Italian, Dutch, Chinese_Simplified, Chinese_Traditional, Japanese, Korean, Russian, Czech, Polish, Hungarian, Brazilian_Portuguese, English_GB }
 
     public class Application
     {
@@ -41,7 +39,7 @@ namespace Autodesk.Revit.UI
 {
     using Autodesk.Revit.ApplicationServices;
 
-    public enum Result { Failed = -1, Succeeded = 0, Cancelled = 1 }
+    public enum Result { Failed = -1, Succeeded = 0 }
 
     public interface IExternalCommand
     {
@@ -64,9 +62,7 @@ namespace Autodesk.Revit.UI
 
     public class RevitCommandId
     {
-        RevitCommandId(PostableCommand command) { Command = command; }
-        public PostableCommand Command { get; }
-        public static RevitCommandId LookupPostableCommandId(PostableCommand command) => new RevitCommandId(command);
+        public static RevitCommandId LookupPostableCommandId(PostableCommand command) => new RevitCommandId();
     }
 
     public class UIApplication
@@ -74,9 +70,8 @@ namespace Autodesk.Revit.UI
         public UIApplication(Application application, UIDocument activeDocument) { Application = application; ActiveUIDocument = activeDocument; }
         public Application Application { get; }
         public UIDocument ActiveUIDocument { get; }
-        public List<RevitCommandId> PostedCommands { get; } = new List<RevitCommandId>();
         public bool CanPostCommand(RevitCommandId command) => ActiveUIDocument != null;
-        public void PostCommand(RevitCommandId command) => PostedCommands.Add(command);
+        public void PostCommand(RevitCommandId command) { }
     }
 
     public class ExternalCommandData
@@ -87,8 +82,7 @@ namespace Autodesk.Revit.UI
 
     public class RibbonItem
     {
-        public RibbonItem(string name, string text) { Name = name; ItemText = text; }
-        public string Name { get; }
+        public RibbonItem(string text) { ItemText = text; }
         public string ItemText { get; }
         public string ToolTip { get; set; }
         public string LongDescription { get; set; }
@@ -98,17 +92,15 @@ namespace Autodesk.Revit.UI
     {
         public PushButtonData(string name, string text, string assemblyName, string className)
         {
-            Name = name; Text = text; AssemblyName = assemblyName; ClassName = className;
+            Text = text; ClassName = className;
         }
-        public string Name { get; }
         public string Text { get; }
-        public string AssemblyName { get; }
         public string ClassName { get; }
     }
 
     public class PushButton : RibbonItem
     {
-        public PushButton(PushButtonData data) : base(data.Name, data.Text) { ClassName = data.ClassName; }
+        public PushButton(PushButtonData data) : base(data.Text) { ClassName = data.ClassName; }
         public string ClassName { get; }
         // Held as object so the type loads where WPF is missing (Mono); only the accessors need it.
         object _largeImage;

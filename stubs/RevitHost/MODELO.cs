@@ -8,8 +8,8 @@ namespace RevitHost
 {
     /// <summary>
     /// Reads a model file: &lt;Modelo Titulo Ruta&gt; holding &lt;Elemento Id Nombre Categoria CategoriaId [Clase] [TipoId]&gt;,
-    /// each with &lt;Parametro Nombre Tipo [SoloLectura]&gt;value&lt;/Parametro&gt;. Clase (WallType, FloorType,
-    /// RoofType or ElementType) makes the element a type; Tipo is Texto, URL, Entero, SiNo or Longitud (mm);
+    /// each with &lt;Parametro Nombre Tipo&gt;value&lt;/Parametro&gt;. Clase (WallType or ElementType) makes the
+    /// element a type; Tipo is Texto, URL, Entero, SiNo or Longitud (mm);
     /// an empty value is a parameter with no value.
     /// </summary>
     public static class MODELO
@@ -34,8 +34,6 @@ namespace RevitHost
                 switch (e.GetAttribute("Clase"))
                 {
                     case "WallType": elemento = new WallType(id, nombre, categoria); break;
-                    case "FloorType": elemento = new FloorType(id, nombre, categoria); break;
-                    case "RoofType": elemento = new RoofType(id, nombre, categoria); break;
                     case "ElementType": elemento = new ElementType(id, nombre, categoria); break;
                     default: elemento = new Element(id, nombre, categoria); break;
                 }
@@ -54,20 +52,19 @@ namespace RevitHost
             string nombre = p.GetAttribute("Nombre");
             string valor = p.InnerText;
             bool vacio = valor == "";
-            bool soloLectura = p.GetAttribute("SoloLectura") == "SI";
             switch (p.GetAttribute("Tipo"))
             {
                 case "Entero":
-                    return new Parameter(nombre, StorageType.Integer, SpecTypeId.Int.Integer, vacio ? null : (object)int.Parse(valor), soloLectura);
+                    return new Parameter(nombre, StorageType.Integer, SpecTypeId.Int.Integer, vacio ? null : (object)int.Parse(valor));
                 case "SiNo":
-                    return new Parameter(nombre, StorageType.Integer, SpecTypeId.Boolean.YesNo, vacio ? null : (object)(valor == "Yes" || valor == "Si" ? 1 : 0), soloLectura);
+                    return new Parameter(nombre, StorageType.Integer, SpecTypeId.Boolean.YesNo, vacio ? null : (object)(valor == "Yes" || valor == "Si" ? 1 : 0));
                 case "Longitud":
                     return new Parameter(nombre, StorageType.Double, SpecTypeId.Length,
-                        vacio ? null : (object)UnitUtils.ConvertToInternalUnits(double.Parse(valor, CultureInfo.InvariantCulture), UnitTypeId.Millimeters), soloLectura);
+                        vacio ? null : (object)UnitUtils.ConvertToInternalUnits(double.Parse(valor, CultureInfo.InvariantCulture), UnitTypeId.Millimeters));
                 case "URL":
-                    return new Parameter(nombre, StorageType.String, SpecTypeId.Url, valor, soloLectura);
+                    return new Parameter(nombre, StorageType.String, SpecTypeId.Url, valor);
                 default:
-                    return new Parameter(nombre, StorageType.String, SpecTypeId.String.Text, valor, soloLectura);
+                    return new Parameter(nombre, StorageType.String, SpecTypeId.String.Text, valor);
             }
         }
     }
