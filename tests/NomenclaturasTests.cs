@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using Autodesk.Revit.ApplicationServices;
@@ -12,8 +11,6 @@ namespace PRIVIMEX.Tests
 {
     public class NomenclaturasTests
     {
-        const BindingFlags PRIVADO = BindingFlags.NonPublic | BindingFlags.Instance;
-
         static string ALMACEN()
         {
             VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES = UI.COPIA("almacen");
@@ -126,7 +123,7 @@ namespace PRIVIMEX.Tests
             var (f, grid, carpeta) = COMPROBAR("PR12-MEP-001.pdf");
             using (f)
             {
-                var doble_click = typeof(DataGridView).GetMethod("OnCellDoubleClick", PRIVADO);
+                var doble_click = typeof(DataGridView).GetMethod("OnCellDoubleClick", UI.PRIVADO);
                 UI.CON_DIALOGOS(() => doble_click.Invoke(grid, new object[] { new DataGridViewCellEventArgs(5, 0) }), d =>
                 {
                     if (!(d is frmEDITAR_VALOR)) return false;

@@ -38,7 +38,7 @@ namespace PRIVIMEX.Tests
         static string[] DOBLE_CLIC(Form navegador, TreeNode nodo)
         {
             string[] vistos = null;
-            MethodInfo manejador = typeof(frmNORMAS_GENERALES2).GetMethod("treeviewNORMAS_NodeMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            MethodInfo manejador = typeof(frmNORMAS_GENERALES2).GetMethod("treeviewNORMAS_NodeMouseDoubleClick", UI.PRIVADO);
             UI.CON_DIALOGOS(() => manejador.Invoke(navegador, new object[] { null, new TreeNodeMouseClickEventArgs(nodo, MouseButtons.Left, 2, 0, 0) }), f =>
             {
                 if (f is frmVER_NORMA_MODERNO)

@@ -69,8 +69,7 @@ namespace PRIVIMEX.Tests
             Assert.Contains("OBRA_NUEVA", UI.CONTROL<ComboBox>(panel, "cmbOBRAACTIVA").Items.Cast<string>());
         }
 
-        static string[] NODOS(Form f, string arbol) => TODOS(UI.CONTROL<TreeView>(f, arbol).Nodes).Select(n => n.Text).ToArray();
-        static System.Collections.Generic.IEnumerable<TreeNode> TODOS(TreeNodeCollection nodos) => nodos.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(TODOS(n.Nodes)));
+        static string[] NODOS(Form f, string arbol) => UI.TODOS(UI.CONTROL<TreeView>(f, arbol).Nodes).Select(n => n.Text).ToArray();
 
         [Fact]
         public void Usos_lista_los_usos_de_la_obra_en_castellano()

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using LanguageType = Autodesk.Revit.ApplicationServices.LanguageType;
@@ -13,8 +12,6 @@ namespace PRIVIMEX.Tests
     /// <summary>The main window's work-area jobs (tags, LOIN, clash matrix, checks), unlicensed, through the window as the start builds it.</summary>
     public class PanelTrabajoTests
     {
-        static readonly BindingFlags PRIVADO = BindingFlags.NonPublic | BindingFlags.Instance;
-
         static TreeNode NODO(Form f, string arbol, string texto) =>
             UI.CONTROL<TreeView>(f, arbol).Nodes.Cast<TreeNode>().First(n => n.Text == texto);
 
@@ -25,7 +22,7 @@ namespace PRIVIMEX.Tests
         static void CLIC_CELDA(DataGridView rejilla, int columna, int fila, bool raton)
         {
             object args = raton ? new DataGridViewCellMouseEventArgs(columna, fila, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) : new DataGridViewCellEventArgs(columna, fila);
-            typeof(DataGridView).GetMethod(raton ? "OnCellMouseClick" : "OnCellClick", PRIVADO).Invoke(rejilla, new[] { args });
+            typeof(DataGridView).GetMethod(raton ? "OnCellMouseClick" : "OnCellClick", UI.PRIVADO).Invoke(rejilla, new[] { args });
         }
 
         [Fact]
@@ -68,7 +65,7 @@ namespace PRIVIMEX.Tests
                 elegidos = seleccionados.Text.Trim();
                 var arbol = UI.CONTROL<TreeView>(d, "treeViewUNIFORMAT");
                 UI.CONTROL<ComboBox>(d, "comboBox1").SelectedItem = "Muros";
-                filtrados = string.Join(",", TODOS(arbol.Nodes[0].Nodes).Select(n => n.Text.Split(' ')[0]));
+                filtrados = string.Join(",", UI.TODOS(arbol.Nodes[0].Nodes).Select(n => n.Text.Split(' ')[0]));
                 arbol.Nodes[0].Nodes[0].Checked = true;
                 marcados = seleccionados.Text.Trim();
                 return false;
@@ -79,12 +76,10 @@ namespace PRIVIMEX.Tests
 
             f = UI.CLIC(UI.PANEL_CON_OBRA(IDIOMA: LanguageType.English_USA), "btnNORMAS1", "btnLOIN");
             Assert.Equal("Category", UI.CONTROL<Label>(f, "lblCATEGORIA").Text);
-            Assert.Equal("Help", ((ToolTip)typeof(frmLOD).GetField("toolTip1", PRIVADO).GetValue(f)).ToolTipTitle);
+            Assert.Equal("Help", ((ToolTip)typeof(frmLOD).GetField("toolTip1", UI.PRIVADO).GetValue(f)).ToolTipTitle);
             UI.CONTROL<ComboBox>(f, "cmbFILTRARFASE").SelectedItem = "Proyecto de ejecucion";
             Assert.Equal(new[] { "Windows" }, UI.CONTROL<TreeView>(f, "treeviewCATEGORIAS").Nodes.Cast<TreeNode>().Select(n => n.Text));
         }
-
-        static System.Collections.Generic.IEnumerable<TreeNode> TODOS(TreeNodeCollection nodos) => nodos.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(TODOS(n.Nodes)));
 
         [Fact]
         public void Matriz_lista_el_clash_de_la_obra()

@@ -32,7 +32,7 @@ namespace PRIVIMEX.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !atendidos.Contains(f)).ToList())
                 {
                     atendidos.Add(f);
-                    var campo = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    var campo = f.GetType().GetField("msgbox_text", PRIVADO);
                     vistos.Add(f.Text + "|" + campo?.GetValue(f));
                     if (RESPONDER == null || !RESPONDER(f)) f.Close();
                 }
@@ -43,10 +43,14 @@ namespace PRIVIMEX.Tests
             return vistos;
         }
 
+        public const BindingFlags PRIVADO = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        /// <summary>Every node under NODOS, each before its children.</summary>
+        public static IEnumerable<TreeNode> TODOS(TreeNodeCollection nodos) => nodos.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(TODOS(n.Nodes)));
+
         /// <summary>Answers a folder or file dialog (Mono's own windows) with RUTA and accepts it.</summary>
         public static bool ACEPTAR_DIALOGO(Form f, string RUTA)
         {
-            const BindingFlags PRIVADO = BindingFlags.NonPublic | BindingFlags.Instance;
             object dialogo = f.GetType().GetField("owner", PRIVADO)?.GetValue(f);
             if (dialogo is FolderBrowserDialog carpeta)
             {

@@ -245,14 +245,13 @@ namespace Autodesk.Revit.DB
     {
     }
 
-    public enum TransactionStatus { Started = 1, Committed, RolledBack }
+    public enum TransactionStatus { Started = 1, Committed }
 
     public class Transaction : IDisposable
     {
-        TransactionStatus _status;
         public Transaction(Document document, string name) { }
-        public TransactionStatus Start() => _status = TransactionStatus.Started;
-        public TransactionStatus Commit() => _status = TransactionStatus.Committed;
-        public void Dispose() { if (_status == TransactionStatus.Started) _status = TransactionStatus.RolledBack; }
+        public TransactionStatus Start() => TransactionStatus.Started;
+        public TransactionStatus Commit() => TransactionStatus.Committed;
+        public void Dispose() { }
     }
 }
