@@ -400,7 +400,8 @@ namespace PRIVIMEX
                     }
 
                     //Caso en que en valor sea de un texto con la cadena del número que incluye las unidades de medida
-                    String VALORPARAMETROTEXTOUNIDAD = PAR.AsValueString();
+                    // A parameter without a value compares as 0, as an empty search value does.
+                    String VALORPARAMETROTEXTOUNIDAD = PAR.AsValueString() ?? "";
                     if (VALORPARAMETROTEXTOUNIDAD.Contains(' '))
                     {
                         string[] words = VALORPARAMETROTEXTOUNIDAD.Split(' ');
@@ -411,7 +412,7 @@ namespace PRIVIMEX
                         // thousands separator would gain a second decimal mark and fail to parse.
                         VALOR_BUSCADO_DB = double.Parse(Regex.Replace(VALORPARAMETROTEXTOUNIDAD, "[.,]", CUALTESEPARADORDEDECIMAL));
                     }
-                    else
+                    else if (VALORPARAMETROTEXTOUNIDAD != "")
                     {
                         string VALORPARAMETROTEXTOUNIDAD2 = PAR.AsValueString();
                         VALORPARAMETROTEXTOUNIDAD2 = VALORPARAMETROTEXTOUNIDAD2.Replace("°", "");

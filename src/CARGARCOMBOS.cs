@@ -30,14 +30,12 @@ namespace PRIVIMEX
             while (linea != null)
             {
 
-                // A repeated line is skipped only once: the next line is then added without its
-                // own duplicate check, and at end of file a null item would be passed to
-                // Items.Add.
+                // A repeated line is skipped and the next one goes through the same check.
                 if (cmb.Items.Contains(linea) == true)
                 {
 
                     linea = lector.ReadLine();
-
+                    continue;
                 }
 
 
@@ -255,7 +253,7 @@ namespace PRIVIMEX
 
             cmb2.Items.Clear();
             cmb2.Text = "<Elige valor>";
-            StreamReader lector = new StreamReader(FICHERO, Encoding.Default);
+            using StreamReader lector = new StreamReader(FICHERO, Encoding.Default);
             string linea = lector.ReadLine();
             cmb2.Items.Clear();
             while (linea != null)
@@ -269,9 +267,8 @@ namespace PRIVIMEX
                     string campo1 = linea.Substring(0, caracter1);
                     string campo2 = linea.Substring(caracter1 + 1);
                     int caracter2 = campo2.IndexOf(',');
-                    // Throws ArgumentOutOfRangeException when a line has only one comma, because
-                    // IndexOf returns -1 here.
-                    string campo3 = campo2.Substring(0, caracter2);
+                    // With only one comma on the line, the second field runs to its end.
+                    string campo3 = caracter2 >= 0 ? campo2.Substring(0, caracter2) : campo2;
 
 
                     if (cmb1.Text == campo1)
@@ -361,8 +358,8 @@ namespace PRIVIMEX
 
 
         /// <summary>
-        /// Matches on the fourth comma-separated field and shows the rest of the line after it; for
-        /// "a,b,c,Acero,AC" the label gets "AC".
+        /// Matches on the third comma-separated field, the one LLENARMATERIALESESPECIFICOS lists,
+        /// and shows the rest of the line after it; for "a,b,Acero,AC" the label gets "AC".
         /// </summary>
         public void LLENARABREVIATURAMATERIALESPECIFICO(char caracter, System.Windows.Forms.ComboBox cmb, string FICHERO, System.Windows.Forms.Label lbl)
         {

@@ -82,6 +82,7 @@ namespace PRIVIMEX
 
                 // Opened modally, so Revit stays blocked until the form closes.
                 FOR.ShowDialog();
+                FOR.Dispose();
 
                 return Result.Succeeded;
             }

@@ -17,7 +17,7 @@ namespace PRIVIMEX
         public void lecturaArchivo(System.Windows.Forms.DataGridView tabla, char caracter, string ruta)
         {
 
-            StreamReader lectura = new StreamReader(ruta, Encoding.Default);
+            using StreamReader lectura = new StreamReader(ruta, Encoding.Default);
             string sLinea = "";
             int contador = 0;
             // Clearing the rows and turning off the new-row line keeps only the file's rows in the

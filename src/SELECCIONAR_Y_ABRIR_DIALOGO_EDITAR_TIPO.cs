@@ -42,11 +42,12 @@ namespace PRIVIMEX
             }
 
             /// <summary>
-            /// The ID argument is not used: Edit Type acts on whatever is selected when Revit runs
+            /// Selects the element ID, since Edit Type acts on whatever is selected when Revit runs
             /// the posted command, which happens after this command returns.
             /// </summary>
             public void SELECCIONA_Y_EDITA(ElementId ID)
             {
+                _doc.Selection.SetElementIds(new System.Collections.Generic.List<ElementId> { ID });
 
                RevitCommandId command = RevitCommandId.LookupPostableCommandId(PostableCommand.EditType);
                 MessageBox.Show(_uiApp.CanPostCommand(command).ToString());

@@ -143,8 +143,8 @@ namespace PRIVIMEX
             #region SUBIR NODO  SELECCIONADO
 
                         // Uses the selected node's Index as a position in the root Nodes list, so
-                        // a selected child node swaps with the wrong root nodes.
-                        if (TREEVIEW.SelectedNode != null)
+                        // only a selected root node is moved.
+                        if (TREEVIEW.SelectedNode != null && TREEVIEW.SelectedNode.Parent == null)
             {
 
                     int ROW_COUNT = TREEVIEW.SelectedNode.Index;
@@ -202,7 +202,7 @@ namespace PRIVIMEX
         {
             #region BAJAR NODO  SELECCIONADO
 
-                if (TREEVIEW.SelectedNode == null)
+                if (TREEVIEW.SelectedNode == null || TREEVIEW.SelectedNode.Parent != null)
                 {
                     return;
                 }

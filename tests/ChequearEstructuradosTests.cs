@@ -14,12 +14,12 @@ namespace PRIVIMEX.Tests
             RevitHost.MODELO.CARGAR(Path.Combine(Path.GetDirectoryName(typeof(UI).Assembly.Location), "modelo_ejemplo.xml"));
 
         /// <summary>The form as CHEQUEAR_ESTRUCTURADOS creates it, after the shared values it sets.</summary>
-        static frmCHEQUEAR_ESTRUCTURADOS FORMA(LanguageType idioma)
+        static frmCHEQUEAR_ESTRUCTURADOS FORMA(LanguageType idioma, Document doc = null)
         {
             VALORES_ESTATICOS.IDIOMA_GLOBAL = idioma;
             VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES = UI.COPIA("almacen");
             VALORES_ESTATICOS.DIRECTORIO_DEL_ADDIN = Path.GetDirectoryName(typeof(PRIVIMEX.App).Assembly.Location) + "\\";
-            var f = new frmCHEQUEAR_ESTRUCTURADOS(idioma, MODELO());
+            var f = new frmCHEQUEAR_ESTRUCTURADOS(idioma, doc ?? MODELO());
             f.Show();
             UI.CONTROL<ComboBox>(f, "cmbCATEGORIA").SelectedItem = "Muros";
             return f;
@@ -60,6 +60,22 @@ namespace PRIVIMEX.Tests
                 Assert.Equal("2001 2002 2003", string.Join(" ", FILAS(f).Select(x => x.Cells[0].Value)));
                 Assert.Equal(esperados, string.Join(" ", FILAS(f).Where(x => (string)x.Cells[3].Value == "Sí").Select(x => x.Cells[0].Value)));
                 Assert.Equal("Elementos que no cumplen: " + (3 - esperados.Split(' ').Length), UI.CONTROL<Label>(f, "lblRESULTADO").Text);
+            }
+        }
+
+        [Fact]
+        public void Una_longitud_sin_valor_cuenta_como_cero()
+        {
+            Document doc = MODELO();
+            Element muro = doc.Add(new Element(new ElementId(2004), "Muro nuevo", doc.GetElement(new ElementId(2001)).Category));
+            muro.AddParameter(new Parameter("Longitud", StorageType.Double, SpecTypeId.Length, null));
+            using (var f = FORMA(LanguageType.Spanish, doc))
+            {
+                UI.CONTROL<ComboBox>(f, "cmbPARAMETRO").SelectedItem = "Longitud";
+                UI.CONTROL<ComboBox>(f, "cmbCONDICION").SelectedItem = "is less than";
+                UI.CONTROL<ComboBox>(f, "cmbVALOR").Text = "4000";
+                Assert.Empty(UI.CON_DIALOGOS(UI.CONTROL<Button>(f, "btnCHEQUEAR").PerformClick));
+                Assert.Equal("2002 2003 2004", string.Join(" ", FILAS(f).Where(x => (string)x.Cells[3].Value == "Sí").Select(x => x.Cells[0].Value)));
             }
         }
 

@@ -50,12 +50,10 @@ namespace PRIVIMEX.CREAR_VISTAS
 
                 VISTA_3D = View3D.CreateIsometric(DOCUMENTO, NEW_3D.Id);
 
-                // DateTime.Now uses the current culture, so the name format varies by machine. The
-                // characters replaced below cannot be used in Revit view names.
-                var NOMBRE_VISTA = NOMBRE_CHEQUEO + "_" + DateTime.Now;
+                // The time goes down to the millisecond, so two runs within one second still give
+                // unique view names. The characters replaced below cannot be used in Revit view names.
+                var NOMBRE_VISTA = NOMBRE_CHEQUEO + "_" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff");
 
-                // Two consecutive runs within the same second give the same name, and setting Name
-                // then throws because view names must be unique.
                 NOMBRE_VISTA = NOMBRE_VISTA.Replace("''", "_").Replace(":", "_").Replace("{", "_").Replace("}", "_").Replace("[", "_").Replace("]", "_").Replace("|",
                     "_").Replace(";",
                     "_").Replace("<",

@@ -66,9 +66,9 @@ namespace PRIVIMEX.MIS_METODOS
             }
             foreach (string RUTA_ARCHIVO in RUTAS_ARCHIVOS)
             {
-                // Cuts the folder plus one separator, so this assumes DIRECTORIO has no trailing
-                // backslash; with one, the first letter of every name is lost.
-                string NOMBRE_ARCHIVO = RUTA_ARCHIVO.Substring(DIRECTORIO.Length + 1);
+                // Cuts the folder plus one separator; a trailing separator, as on a drive root, is
+                // not counted twice.
+                string NOMBRE_ARCHIVO = RUTA_ARCHIVO.Substring(DIRECTORIO.TrimEnd('\\', '/').Length + 1);
                 LISTA_NOMBRES.Add(NOMBRE_ARCHIVO);
             }
             return LISTA_NOMBRES;

@@ -262,10 +262,10 @@ namespace PRIVIMEX.MIS_METODOS
 
         public static string DAME_VALOR_DE_PARAMETRO_DE_TEXTO(Parameter PARAMETRO)
         {
-            // Formatted value first (with units for numbers); when it is empty, the raw string
-            // value is used instead.
+            // Formatted value first (with units for numbers); when it is null or empty, as for
+            // text parameters, the raw string value is used instead.
             string VALORPARAM = PARAMETRO.AsValueString();
-            if (VALORPARAM == "")
+            if (string.IsNullOrEmpty(VALORPARAM))
             {
                 VALORPARAM = PARAMETRO.AsString();
             }

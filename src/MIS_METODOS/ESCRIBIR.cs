@@ -106,18 +106,17 @@ namespace PRIVIMEX.MIS_METODOS
                         VALOR = "0";
                     }
 
-                    // double.Parse is outside the try block and uses the current culture, so text
-                    // such as "abc" throws to the caller instead of showing the message box; "2,5"
-                    // and "2.5" are read differently depending on the culture.
-                    double VALOR_NUM = double.Parse(VALOR);
-                    // Lengths are entered in metres and converted to internal units; other number
-                    // types are written unconverted.
-                    if (foundParameter.Definition.GetDataType() == SpecTypeId.Length)
-                    {
-                        VALOR_NUM = (UNIDADES.CONVIERTE_LONG_EN_M_A_UNIDADES_INTERNAS(VALOR_NUM));//Se convierte el valor de metros a unidades internas.
-                    }
                     try
                     {
+                        // Text such as "abc" ends in the message box below; "2,5" and "2.5" both
+                        // read as 2.5, whatever the culture.
+                        double VALOR_NUM = double.Parse(VALOR.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
+                        // Lengths are entered in metres and converted to internal units; other number
+                        // types are written unconverted.
+                        if (foundParameter.Definition.GetDataType() == SpecTypeId.Length)
+                        {
+                            VALOR_NUM = (UNIDADES.CONVIERTE_LONG_EN_M_A_UNIDADES_INTERNAS(VALOR_NUM));//Se convierte el valor de metros a unidades internas.
+                        }
                         RESULTADO = foundParameter.Set(VALOR_NUM);
                     }
                     catch (Exception e)

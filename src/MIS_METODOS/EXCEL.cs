@@ -57,7 +57,7 @@ public static class EXCEL
     {
         Worksheet hoja = null;
         foreach (Worksheet hojaExc in LISTA_HOJAS)
-            if (hojaExc.Name == "DOCS")
+            if (hojaExc.Name == NOMBRE_HOJA)
                 hoja = hojaExc;
 
         return hoja;
@@ -114,8 +114,9 @@ public static class EXCEL
             var picture = pic.Item(pic.Count) as Picture;
             var myPicture = picture;
             ScalePicture(myPicture, (double)RANGO.Width, (double)RANGO.Height);
-            for (var i = 0; i < HOJA.Pictures(Type.Missing).Count - 1; i++)
-                HOJA.Pictures(Type.Missing)[i].Remove();
+            // The older pictures are removed one by one from the front (index 1), leaving the new one.
+            for (var i = HOJA.Pictures(Type.Missing).Count - 1; i > 0; i--)
+                (HOJA.Pictures(Type.Missing).Item(1) as Picture).Remove();
         }
         catch
         {
@@ -257,14 +258,14 @@ public static class EXCEL
     //DUPLICA UNA HOJA DE EXCEL INDICADA
     public static void DUPLICAR_HOJA_EXCEL(Workbook LIBRO, Worksheet HOJA, string NUEVO_NOMBRE)
     {
-        // A name over 30 characters, or one already recorded in the shared list, is shortened and
-        // given a "(n)" suffix. The counter then goes up so the next clash gets a different
-        // number.
+        // A name over 30 characters, or one already recorded in the shared list, is given a "(n)"
+        // suffix, cut first where needed so that the whole stays within Excel's 31 characters.
+        // The counter then goes up so the next clash gets a different number.
         if (NUEVO_NOMBRE.Length > 30 || VALORES_ESTATICOS.LISTA_HOJAS_EXCEL.Contains(NUEVO_NOMBRE))
         {
-            var lenNombre = NUEVO_NOMBRE.Length;
-            NUEVO_NOMBRE = NUEVO_NOMBRE.Substring(0, lenNombre - 3);
-            NUEVO_NOMBRE = NUEVO_NOMBRE + "(" + VALORES_ESTATICOS.NUMERO_ORDEN_HOJAS_EXCEL + ")";
+            var SUFIJO = "(" + VALORES_ESTATICOS.NUMERO_ORDEN_HOJAS_EXCEL + ")";
+            NUEVO_NOMBRE = NUEVO_NOMBRE.Substring(0, Math.Min(NUEVO_NOMBRE.Length, 31 - SUFIJO.Length));
+            NUEVO_NOMBRE = NUEVO_NOMBRE + SUFIJO;
             VALORES_ESTATICOS.NUMERO_ORDEN_HOJAS_EXCEL++;
         }
 

@@ -26,8 +26,8 @@ namespace PRIVIMEX.MIS_METODOS
             SaveFileDialog htmlSfd = new SaveFileDialog();
             htmlSfd.Filter = "Html document|*.html";
             string appname = "Revisión de nomenclaturas de documentos";
-            // RUTA_CARPETA goes into the suggested file name as it stands, separators included.
-            htmlSfd.FileName = appname + "_" + RUTA_CARPETA + "_Report.html";
+            // Only the checked folder's own name goes into the suggested file name.
+            htmlSfd.FileName = appname + "_" + Path.GetFileName(RUTA_CARPETA) + "_Report.html";
             DialogResult result = htmlSfd.ShowDialog();
 
             if (result == DialogResult.OK)
@@ -172,17 +172,18 @@ namespace PRIVIMEX.MIS_METODOS
                             Directory.CreateDirectory(TEMP);
                         }
 
-                        if (!File.Exists(rutaguardado))
+                        // IconFromFilePath returns null when extraction fails: then no icon is
+                        // saved and the row goes on.
+                        if (!File.Exists(rutaguardado) && f != null)
                         {
-                            // IconFromFilePath returns null when extraction fails, which would
-                            // make this call throw.
                             f.Save(rutaguardado);
                         }
+                        f?.Dispose();
 
 
                         // Column 3 writes its own cell here with no background colour and is
                         // skipped in the shared cell output below.
-                        sb.AppendLine("<td style=\"width: 40;\"" + "class='item'>" + "<h4>" + "<img src=" + rutaguardado + ">" + "</h4></td>");
+                        sb.AppendLine("<td style=\"width: 40;\"" + "class='item'>" + "<h4>" + "<img src=\"" + rutaguardado + "\">" + "</h4></td>");
 
 
                     }
@@ -232,7 +233,8 @@ namespace PRIVIMEX.MIS_METODOS
             System.Drawing.Image result = null;
             try
             {
-                result = System.Drawing.Icon.ExtractAssociatedIcon(filePath).ToBitmap();
+                using (System.Drawing.Icon icono = System.Drawing.Icon.ExtractAssociatedIcon(filePath))
+                    result = icono.ToBitmap();
             }
             catch
             {

@@ -56,6 +56,7 @@ namespace Autodesk.Revit.UI
     {
         public UIDocument(Document document) { Document = document; }
         public Document Document { get; }
+        public Selection.Selection Selection { get; } = new Selection.Selection();
     }
 
     public enum PostableCommand { EditType }
@@ -137,5 +138,16 @@ namespace Autodesk.Revit.UI
             Tabs[tabName].Add(panel);
             return panel;
         }
+    }
+}
+
+namespace Autodesk.Revit.UI.Selection
+{
+    /// <summary>The elements selected in the document's window.</summary>
+    public class Selection
+    {
+        ICollection<ElementId> _ids = new List<ElementId>();
+        public ICollection<ElementId> GetElementIds() => _ids;
+        public void SetElementIds(ICollection<ElementId> elementIds) => _ids = elementIds;
     }
 }
