@@ -54,8 +54,8 @@ namespace PRIVIMEX
             foreach (XmlNode unAgente in ilista)
             {
                 // Any agent missing a required node (Rol, Tfno, Mail, Organizacion, UserRevit,
-                // Funciones) or one of the three attributes throws here and is silently left out
-                // of the grid.
+                // Funciones) or one of the three attributes throws here and is left out of the
+                // grid with a warning.
                 try
                 {
                     // Attributes are read by position, not by name: the first three attributes of
@@ -108,7 +108,12 @@ namespace PRIVIMEX
                 }
                 catch 
                 { 
-
+                    string aviso = "Agente incompleto en AGENTES.xml, no se muestra:";
+                    if (_idioma != LanguageType.Spanish)
+                    {
+                        aviso = "Incomplete agent in AGENTES.xml, not shown:";
+                    }
+                    MessageBox.Show(aviso + Environment.NewLine + unAgente.OuterXml);
                 }
             }
 

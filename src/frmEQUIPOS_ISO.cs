@@ -349,7 +349,7 @@ namespace PRIVIMEX
         /// </summary>
         private void btnCONTRAERMATERIALES_Click_1(object sender, EventArgs e)
         {
-            NODOSELECCIONADO = treeviewEQUIPOS.SelectedNode.Text;
+            NODOSELECCIONADO = treeviewEQUIPOS.SelectedNode?.Text;
 
             treeviewEQUIPOS.Nodes[0].Collapse();
             treeviewEQUIPOS.Nodes[0].Expand();

@@ -93,6 +93,8 @@ namespace PRIVIMEX
         }
         private void LEER_ETIQUETAS()
         {
+            // The previews were loaded from file for the grid alone: releasing them frees the files.
+            foreach (DataGridViewRow _row in dataGridView1.Rows) (_row.Cells[2].Value as System.Drawing.Image)?.Dispose();
             dataGridView1.Rows.Clear();
             // With no category checked, the grid stays empty. The constructor reaches this point
             // because _IDCateg starts as "".

@@ -725,7 +725,7 @@ namespace PRIVIMEX
             MODELO M = BUSCAR_MODELO(TREENODO.Name);
             string TIPO_ENLACE = M.TIPO_ENLACE_O_ARCHIVO;
 
-            if (TIPO_ENLACE == "Model 3D")
+            if (TIPO_ENLACE == "3D")
             {
                 TREENODO.ImageIndex = 0;
             }

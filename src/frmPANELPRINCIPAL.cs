@@ -708,12 +708,13 @@ namespace PRIVIMEX
         /// <summary>
         /// Shows a form inside PANEL. Whatever the panel held, including the background picture, is
         /// removed first, so only one embedded form exists at a time. PANEL.Tag keeps a reference
-        /// to the current form.
+        /// to the current form, which is disposed when replaced: each menu entry creates a new one.
         /// </summary>
         private void INCRUSTAFORMULARIO(Object formulariovariables, Panel PANEL)
         {
             if (PANEL.Controls.Count > 0)
                 PANEL.Controls.Clear();
+            (PANEL.Tag as Form)?.Dispose();
 
             // Creamos el Form1 para llenarlo 
             Form frm = formulariovariables as Form;
@@ -766,8 +767,8 @@ namespace PRIVIMEX
         private void panel3_MouseDown(object sender, MouseEventArgs e)
         {
             TogMove = 1;
-            MValX = e.X;
-            MValY = e.Y;
+            MValX = MousePosition.X - this.DesktopLocation.X;
+            MValY = MousePosition.Y - this.DesktopLocation.Y;
         }
 
         private void panel3_MouseUp(object sender, MouseEventArgs e)
@@ -792,7 +793,7 @@ namespace PRIVIMEX
             string MERTTS = "¿Necesitas ayuda? ¿Tienes sugerencias? Escribenos a info@telderel.example con el asunto NOMENCLATOR";
 
             if (_Idioma.ToString() != "Spanish") {
-                MERTTS = "Do you need help? Do you have suggestions? Write to us at info @telderel.example with the subject NOMENCLATOR";
+                MERTTS = "Do you need help? Do you have suggestions? Write to us at info@telderel.example with the subject NOMENCLATOR";
             }
 
             MessageBox.Show(MERTTS);
@@ -920,8 +921,8 @@ namespace PRIVIMEX
 
         /// <summary>
         /// Attached to the combo's SelectedIndexChanged in InitializeComponent. Each project change
-        /// drops the embedded form, puts the background picture back, and publishes the new project
-        /// name in VALORES_ESTATICOS.DIRECTORIO for forms that read it from there.
+        /// drops and disposes the embedded form, puts the background picture back, and publishes the
+        /// new project name in VALORES_ESTATICOS.DIRECTORIO for forms that read it from there.
         /// </summary>
         private void CmbOBRAACTIVA_TextChanged(object sender, EventArgs e)
         {
@@ -930,6 +931,7 @@ namespace PRIVIMEX
 
             if (pnlAREADETRABAJO.Controls.Count > 0)
                 pnlAREADETRABAJO.Controls.Clear();
+            (pnlAREADETRABAJO.Tag as Form)?.Dispose();
             //picturebox
             pictureFONDO.Dock = DockStyle.Fill;
             pnlAREADETRABAJO.Controls.Add(pictureFONDO);
@@ -1007,6 +1009,7 @@ namespace PRIVIMEX
 
             if (pnlAREADETRABAJO.Controls.Count > 0)
                 pnlAREADETRABAJO.Controls.Clear();
+            (pnlAREADETRABAJO.Tag as Form)?.Dispose();
             //picturebox
             pictureFONDO.Dock = DockStyle.Fill;
             pnlAREADETRABAJO.Controls.Add(pictureFONDO);
@@ -1410,7 +1413,7 @@ namespace PRIVIMEX
                 foreach (Control c in pnlAREADETRABAJO.Controls) {
                     // Controls are hidden rather than removed, so the embedded form remains in the
                     // panel until the next project change clears it.
-                    if (c.Name != "pnlFOTO") {
+                    if (c.Name != "pictureFONDO") {
                         c.Hide();
                     }
                 }

@@ -85,6 +85,9 @@ namespace PRIVIMEX
 
             txtDESCRIPCION.Text = "";
             treeviewROLES.Nodes.Clear();
+            lblPRIORIDAD.ForeColor = Color.Black;
+            lblPRIORIDAD.Text = this._idioma == LanguageType.Spanish ? "Prioridad :" : "Priority :";
+            pictureBoxPILOTOCOLORES.Image = null;
 
             // Matching is by the visible node text against each Uso's Nombre, so two uses with the
             // same name are both applied and the last one in the file wins for description and

@@ -270,9 +270,9 @@ namespace PRIVIMEX
                         }
                         foreach (TreeNode hoja in treeViewATRIBUTOS_POSIBLES.Nodes)
                         {
-                            // Splitting on ':' keeps only the text between the first and second
-                            // colon. "AB : Text" gives "AB" and "Text" after Trim.
-                            string[] SPLIT = hoja.Text.Split(':');
+                            // Splitting on the first ':' keeps any later colon in the text.
+                            // "AB : Text" gives "AB" and "Text" after Trim.
+                            string[] SPLIT = hoja.Text.Split(new[] { ':' }, 2);
                             string ABREVIATURA = SPLIT[0].Trim();
                             ListaAbreviaturasExistentes.Add(ABREVIATURA);
                             string VALOR = SPLIT[1].Trim();

@@ -72,13 +72,23 @@ namespace PRIVIMEX.Tests
         static string[] NODOS(Form f, string arbol) => UI.TODOS(UI.CONTROL<TreeView>(f, arbol).Nodes).Select(n => n.Text).ToArray();
 
         [Fact]
-        public void Usos_lista_los_usos_de_la_obra_en_castellano()
+        public void Usos_lista_los_usos_de_la_obra_en_castellano_y_la_prioridad_de_cada_uno()
         {
-            Form f = UI.CLIC(UI.PANEL_CON_OBRA(), "btnMODELO", "btnUSOS");
+            var panel = UI.PANEL_CON_OBRA();
+            string usos = Path.Combine(VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES, "PROYECTOS_NOMENCLATOR", "OBRA_EJEMPLO", "BEP", "USOS.xml");
+            File.WriteAllText(usos, File.ReadAllText(usos).Replace("<Prioridad Numero=\"2\"/>", ""));
+            Form f = UI.CLIC(panel, "btnMODELO", "btnUSOS");
             Assert.IsType<frmUSOS>(f);
             Assert.Equal(new[] { "Mediciones", "Coordinacion" }, NODOS(f, "treeviewUSOS"));
             Assert.Equal(FormBorderStyle.None, f.FormBorderStyle);
             Assert.NotEqual("List of uses/objectives of the model", UI.CONTROL<Label>(f, "lblLISTAUSOS").Text);
+
+            var arbol = UI.CONTROL<TreeView>(f, "treeviewUSOS");
+            arbol.SelectedNode = arbol.Nodes[0];
+            Assert.Equal("Prioridad alta", UI.CONTROL<Label>(f, "lblPRIORIDAD").Text);
+            arbol.SelectedNode = arbol.Nodes[1];
+            Assert.Equal("Prioridad :", UI.CONTROL<Label>(f, "lblPRIORIDAD").Text);
+            Assert.Null(UI.CONTROL<PictureBox>(f, "pictureBoxPILOTOCOLORES").Image);
         }
 
         [Fact]
@@ -96,10 +106,14 @@ namespace PRIVIMEX.Tests
         }
 
         [Fact]
-        public void Equipos_muestra_los_equipos_de_gestion()
+        public void Equipos_muestra_los_equipos_de_gestion_y_se_contraen_sin_equipo_elegido()
         {
             Form f = UI.CLIC(UI.PANEL_CON_OBRA(), "btnAGENTES_EQUIPOS", "btnEQUIPOS");
             Assert.Contains(NODOS(f, "treeviewEQUIPOS"), n => n.Contains("Estudio A"));
+            var arbol = UI.CONTROL<TreeView>(f, "treeviewEQUIPOS");
+            arbol.SelectedNode = null; // as the window opens on Windows: no node selected yet
+            UI.CONTROL<Button>(f, "btnCONTRAERMATERIALES").PerformClick();
+            Assert.True(arbol.Nodes[0].IsExpanded);
         }
 
         [Fact]
