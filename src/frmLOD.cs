@@ -162,9 +162,8 @@ namespace PRIVIMEX
         }
 
         /// <summary>
-        /// This fills the use filter from USOS.xml. "&lt;All&gt;" is added last and then selected.
-        /// When the file is missing, the combo stays empty with no "&lt;All&gt;", and that changes
-        /// how AÑADIR_CATEGORIAS_2 filters.
+        /// This fills the use filter from USOS.xml. "&lt;All&gt;" is added last and then selected,
+        /// also when the file is missing.
         /// </summary>
         private void CARGAR_COMBO_FILTRO_USOS()
         {
@@ -181,10 +180,9 @@ namespace PRIVIMEX
                     // no child node throws here.
                     cmbUSO.Items.Add(node.FirstChild.InnerText);
                 }
-
-                cmbUSO.Items.Add("<All>");
-                cmbUSO.Text = "<All>";
             }
+            cmbUSO.Items.Add("<All>");
+            cmbUSO.Text = "<All>";
         }
         /// <summary>
         /// These item strings are compared literally in AÑADIR_CATEGORIAS,
@@ -203,8 +201,7 @@ namespace PRIVIMEX
         }
 
         /// <summary>
-        /// "&lt;All&gt;" is added even when FASES.xml is missing, but it is selected only when the
-        /// file exists. Without the file, Text stays empty and no category matches any phase.
+        /// "&lt;All&gt;" is added and selected even when FASES.xml is missing.
         /// </summary>
         private void CARGAR_COMBO_FILTRO_FASES()
         {
@@ -223,8 +220,8 @@ namespace PRIVIMEX
                     // for filtering and checking to match.
                     cmbFILTRARFASE.Items.Add(node.FirstChild.InnerText);
                 }
-                cmbFILTRARFASE.Text = "<All>";
             }
+            cmbFILTRARFASE.Text = "<All>";
         }
 
 
@@ -742,8 +739,8 @@ namespace PRIVIMEX
 
         /// <summary>
         /// This writes the data type and the type/instance kind of NOMBRE_PARAM into the given row.
-        /// The file lookup runs first, and then the built-in names below overwrite it. The built-in
-        /// override applies even when PARAMETROSNUEVOS.xml is missing.
+        /// The file lookup runs first, and then the built-in names below overwrite it in the
+        /// information grid. The built-in override applies even when PARAMETROSNUEVOS.xml is missing.
         /// </summary>
         private void LEER_TIPOS_DE_PARAMETROS(DataGridView DATAGRIDVIEW, int INDEXFILA, string NOMBRE_PARAM)
         {
@@ -791,17 +788,16 @@ namespace PRIVIMEX
                 }
 
             }
-            // These checks compare both Spanish and English built-in names. "Marca"/"Mark" appears
-            // in this list and in the next one. The next block runs later, so those two end up as
-            // "Tipo".
-            if (NOMBRE_PARAM == "Comentarios" || NOMBRE_PARAM == "Comments" || NOMBRE_PARAM == "Marca" || NOMBRE_PARAM == "Mark")
+            // These checks compare both Spanish and English built-in names. They apply to the
+            // information grid only, whose cells 2 and 3 hold the data type and the kind.
+            if (DATAGRIDVIEW == dataGridViewINFORMACION && (NOMBRE_PARAM == "Comentarios" || NOMBRE_PARAM == "Comments" || NOMBRE_PARAM == "Marca" || NOMBRE_PARAM == "Mark"))
             {
                 DATAGRIDVIEW.Rows[INDEXFILA].Cells[2].Value = "TEXT";
                 DATAGRIDVIEW.Rows[INDEXFILA].Cells[3].Value = "Ejemplar";
             }
             // Any name in this list ends up with "TEXT" and "Tipo", whatever the file said.
-            if (NOMBRE_PARAM == "Comentarios de tipo" || NOMBRE_PARAM == "Type Comments" || NOMBRE_PARAM == "Marca" || NOMBRE_PARAM == "Mark"
-                || NOMBRE_PARAM == "Marca de tipo" || NOMBRE_PARAM == "Type Mark" || NOMBRE_PARAM == "Descripción" || NOMBRE_PARAM == "Description" || NOMBRE_PARAM == "Código de montaje" || NOMBRE_PARAM == "Assembly Code" || NOMBRE_PARAM == "Número OmniClass" || NOMBRE_PARAM == "OmniClass Number" || NOMBRE_PARAM == "Fabricante" || NOMBRE_PARAM == "Manufacturer" || NOMBRE_PARAM == "Modelo" || NOMBRE_PARAM == "Model" || NOMBRE_PARAM == "Nota clave" || NOMBRE_PARAM == "Keynote")
+            if (DATAGRIDVIEW == dataGridViewINFORMACION && (NOMBRE_PARAM == "Comentarios de tipo" || NOMBRE_PARAM == "Type Comments"
+                || NOMBRE_PARAM == "Marca de tipo" || NOMBRE_PARAM == "Type Mark" || NOMBRE_PARAM == "Descripción" || NOMBRE_PARAM == "Description" || NOMBRE_PARAM == "Código de montaje" || NOMBRE_PARAM == "Assembly Code" || NOMBRE_PARAM == "Número OmniClass" || NOMBRE_PARAM == "OmniClass Number" || NOMBRE_PARAM == "Fabricante" || NOMBRE_PARAM == "Manufacturer" || NOMBRE_PARAM == "Modelo" || NOMBRE_PARAM == "Model" || NOMBRE_PARAM == "Nota clave" || NOMBRE_PARAM == "Keynote"))
             {
                 DATAGRIDVIEW.Rows[INDEXFILA].Cells[2].Value = "TEXT";
                 DATAGRIDVIEW.Rows[INDEXFILA].Cells[3].Value = "Tipo";
@@ -1282,7 +1278,7 @@ namespace PRIVIMEX
                 // e.Index is -1 when the closed combo has no selection. Items[-1] then throws, and
                 // the catch below reports it.
                 string nfich = cmbFILTRARCATEG.Items[e.Index].ToString();
-                Brush textBrush = new SolidBrush(e.ForeColor);
+                using Brush textBrush = new SolidBrush(e.ForeColor);
 
                 Color colorSimbolo = Color.FromName("White");
 
@@ -1304,8 +1300,8 @@ namespace PRIVIMEX
                     colorSimbolo = Color.FromName("Orange");
                 }
 
-                Brush brushe = new SolidBrush(colorSimbolo);
-                Pen mipen = new Pen(e.ForeColor);
+                using Brush brushe = new SolidBrush(colorSimbolo);
+                using Pen mipen = new Pen(e.ForeColor);
 
                 e.Graphics.DrawRectangle(mipen, new Rectangle(e.Bounds.Left + 2, e.Bounds.Top + 2, 50, e.Bounds.Height - 4));
                 // The fill is inset by one pixel inside the 50×(h-4) outline, which gives a
@@ -1445,10 +1441,7 @@ namespace PRIVIMEX
                 }
 
 
-                // The unfiltered path needs all three combos to read "<All>". cmbUSO only gets
-                // "<All>" when USOS.xml exists. Without that file its Text stays empty, so this
-                // path is never taken, and every category then has to pass CUMPLE_FILTRO_USOS
-                // against an empty use name.
+                // The unfiltered path needs all three combos to read "<All>".
                 if (cmbFILTRARCATEG.Text == "<All>" && cmbFILTRARFASE.Text == "<All>"
                     && cmbUSO.Text == "<All>")
                 {
@@ -1817,7 +1810,7 @@ namespace PRIVIMEX
                         List<string> USOS_SELECCIONADOS = new List<string>();
                         USOS_SELECCIONADOS = BUSCAR_VALORES_UNIFORMAT_EN_GEOMETRIA_SELECCIONADA(_IdCategoriaMarcada, c2.Value.ToString());
 
-                        frmUNIFORMAT frm = new frmUNIFORMAT(_directorioObra, _idioma, USOS_SELECCIONADOS);
+                        using frmUNIFORMAT frm = new frmUNIFORMAT(_directorioObra, _idioma, USOS_SELECCIONADOS);
                         frm.ShowDialog();
                     }
                 }
@@ -1885,7 +1878,7 @@ namespace PRIVIMEX
                         List<string> USOS_SELECCIONADOS = new List<string>();
                         USOS_SELECCIONADOS = BUSCAR_VALORES_UNIFORMAT_EN_PARAMETRO_SELECCIONAD0(_IdCategoriaMarcada, c3.Value.ToString());
 
-                        frmUNIFORMAT frm = new frmUNIFORMAT(_directorioObra, _idioma, USOS_SELECCIONADOS);
+                        using frmUNIFORMAT frm = new frmUNIFORMAT(_directorioObra, _idioma, USOS_SELECCIONADOS);
                         frm.ShowDialog();
                     }
                 }
@@ -1943,7 +1936,7 @@ namespace PRIVIMEX
                         List<string> USOS_SELECCIONADOS = new List<string>();
                         USOS_SELECCIONADOS = BUSCAR_VALORES_UNIFORMAT_EN_PARAM_LINK_SELECCIONAD0(_IdCategoriaMarcada, c4.Value.ToString());
 
-                        frmUNIFORMAT frm = new frmUNIFORMAT(_directorioObra, _idioma, USOS_SELECCIONADOS);
+                        using frmUNIFORMAT frm = new frmUNIFORMAT(_directorioObra, _idioma, USOS_SELECCIONADOS);
                         frm.ShowDialog();
                     }
                 }
@@ -2028,7 +2021,7 @@ namespace PRIVIMEX
 
         /// <summary>
         /// This shows the Indicaciones text in cell 1. A row whose LOD entry had no Indicaciones
-        /// has a null cell 1, and ToString throws.
+        /// has a null cell 1, shown as an empty text.
         /// </summary>
         private void dataGridViewINFORMACION_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -2041,7 +2034,7 @@ namespace PRIVIMEX
                 {
                     if (NROWEVENT != dataGridViewINFORMACION.Rows.Count - 1)
                     {
-                        string TEXTOPARAM = dataGridViewINFORMACION.Rows[NROWEVENT].Cells[1].Value.ToString();
+                        string TEXTOPARAM = Convert.ToString(dataGridViewINFORMACION.Rows[NROWEVENT].Cells[1].Value);
                         MessageBox.Show(TEXTOPARAM);
                     }
                 }
@@ -2062,7 +2055,7 @@ namespace PRIVIMEX
                 {
                     if (NROWEVENT != dataGridViewINFORMACION.Rows.Count - 1)
                     {
-                        string TEXTOPARAM = dataGridViewINFORMACION.Rows[NROWEVENT].Cells[1].Value.ToString();
+                        string TEXTOPARAM = Convert.ToString(dataGridViewINFORMACION.Rows[NROWEVENT].Cells[1].Value);
                         MessageBox.Show(TEXTOPARAM);
                     }
                 }
@@ -2072,8 +2065,8 @@ namespace PRIVIMEX
         }
 
         /// <summary>
-        /// This shows the stored information in cell 1. It needs the ParametroURL entry to have had
-        /// an InformacionAlmacenada element.
+        /// This shows the stored information in cell 1, empty when the ParametroURL entry has no
+        /// InformacionAlmacenada element.
         /// </summary>
         private void dataGridViewLINKS_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -2086,7 +2079,7 @@ namespace PRIVIMEX
                 {
                     if (NROWEVENT != dataGridViewLINKS.Rows.Count - 1)
                     {
-                        string TEXTOPARAM = dataGridViewLINKS.Rows[NROWEVENT].Cells[1].Value.ToString();
+                        string TEXTOPARAM = Convert.ToString(dataGridViewLINKS.Rows[NROWEVENT].Cells[1].Value);
                         MessageBox.Show(TEXTOPARAM);
                     }
                 }
@@ -2108,7 +2101,7 @@ namespace PRIVIMEX
                 {
                     if (NROWEVENT != dataGridViewLINKS.Rows.Count - 1)
                     {
-                        string TEXTOPARAM = dataGridViewLINKS.Rows[NROWEVENT].Cells[1].Value.ToString();
+                        string TEXTOPARAM = Convert.ToString(dataGridViewLINKS.Rows[NROWEVENT].Cells[1].Value);
                         MessageBox.Show(TEXTOPARAM);
                     }
                 }

@@ -152,7 +152,7 @@ namespace PRIVIMEX
         private void LLENAR_LISTAS()
         {
             string DIRECTORIO = VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES + "\\NOMENCLATOR\\UNIFORMAT.txt";
-            System.IO.StreamReader LECTORARCHIVO = new System.IO.StreamReader(DIRECTORIO);
+            using System.IO.StreamReader LECTORARCHIVO = new System.IO.StreamReader(DIRECTORIO);
             string LINEA;
             LINEA = LECTORARCHIVO.ReadLine();
             while (LINEA != null)
@@ -183,7 +183,7 @@ namespace PRIVIMEX
         private void CARGAR_UNIFORMAT()
         {
             string DIRECTORIO = VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES + "\\NOMENCLATOR\\UNIFORMAT.txt";
-            System.IO.StreamReader LECTORARCHIVO = new System.IO.StreamReader(DIRECTORIO);
+            using System.IO.StreamReader LECTORARCHIVO = new System.IO.StreamReader(DIRECTORIO);
             string LINEA;
             LINEA = LECTORARCHIVO.ReadLine();
             System.Collections.Generic.List<CLASIFICACION>
@@ -510,6 +510,13 @@ namespace PRIVIMEX
                             {
                                 LISTA.Add(NODO4.Text);
                             }
+                            foreach (System.Windows.Forms.TreeNode NODO5 in NODO4.Nodes)
+                            {
+                                if (NODO5.Checked.Equals(true))
+                                {
+                                    LISTA.Add(NODO5.Text);
+                                }
+                            }
                         }
                     }
                 }
@@ -582,6 +589,7 @@ namespace PRIVIMEX
             this.btnEXPANDIRMATERIALES = new System.Windows.Forms.Button();
             this.comboBox1 = new System.Windows.Forms.ComboBox();
             this.label2 = new System.Windows.Forms.Label();
+            this.button1 = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // txtSELECCIONADOS
@@ -679,11 +687,21 @@ namespace PRIVIMEX
             this.label2.TabIndex = 102;
             this.label2.Text = "Mostrar clasificaciones para :";
             // 
+            // button1
+            // 
+            this.button1.Location = new System.Drawing.Point(940, 33);
+            this.button1.Name = "button1";
+            this.button1.Size = new System.Drawing.Size(100, 30);
+            this.button1.TabIndex = 104;
+            this.button1.Text = "Aceptar";
+            this.button1.Click += new System.EventHandler(this.button1_Click);
+            // 
             // frmUNIFORMAT
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1051, 477);
+            this.Controls.Add(this.button1);
             this.Controls.Add(this.comboBox1);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.btnCONTRAERMATERIALES);
@@ -713,6 +731,7 @@ namespace PRIVIMEX
         private System.Windows.Forms.TreeView treeViewUNIFORMAT;
         private System.Windows.Forms.ComboBox comboBox1;
         private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Button button1;
     }
 
 }

@@ -56,6 +56,7 @@ namespace PRIVIMEX.Tests
             Assert.Equal(new object[] { "Capas reales", "Arquitectura" }, FILA(f, "datagridviewGEOMETRIA", 0).Take(2));
             Assert.Equal(new object[] { "Comentarios", "Acabado" }, FILA(f, "dataGridViewINFORMACION", 0).Take(2));
             Assert.Equal(new object[] { "URL_Ficha", "Ficha tecnica" }, FILA(f, "dataGridViewLINKS", 0).Take(2));
+            File.AppendAllText(Path.Combine(VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES, "NOMENCLATOR", "UNIFORMAT.txt"), "B2010110\tExterior Wall Framing\t5\t-2000011\n");
 
             string elegidos = null, filtrados = null, marcados = null;
             UI.CON_DIALOGOS(() => CLIC_CELDA(UI.CONTROL<DataGridView>(f, "datagridviewGEOMETRIA"), 2, 0, false), d =>
@@ -68,17 +69,45 @@ namespace PRIVIMEX.Tests
                 filtrados = string.Join(",", UI.TODOS(arbol.Nodes[0].Nodes).Select(n => n.Text.Split(' ')[0]));
                 arbol.Nodes[0].Nodes[0].Checked = true;
                 marcados = seleccionados.Text.Trim();
+                UI.TODOS(arbol.Nodes).Last().Checked = true;
+                UI.CONTROL<Button>(d, "button1").PerformClick();
                 return false;
             });
             Assert.Equal("B2010 - Exterior Walls", elegidos);
-            Assert.Equal("B,B20,B2010,B2010100", filtrados);
+            Assert.Equal("B,B20,B2010,B2010100,B2010110", filtrados);
             Assert.Equal("B - Shell", marcados);
+            Assert.Equal(new[] { "B - Shell", "B2010110 - Exterior Wall Framing" }, VALORES_ESTATICOS.LISTA_UNIFORMAT_ELEGIDOS);
 
             f = UI.CLIC(UI.PANEL_CON_OBRA(IDIOMA: LanguageType.English_USA), "btnNORMAS1", "btnLOIN");
             Assert.Equal("Category", UI.CONTROL<Label>(f, "lblCATEGORIA").Text);
             Assert.Equal("Help", ((ToolTip)typeof(frmLOD).GetField("toolTip1", UI.PRIVADO).GetValue(f)).ToolTipTitle);
             UI.CONTROL<ComboBox>(f, "cmbFILTRARFASE").SelectedItem = "Proyecto de ejecucion";
             Assert.Equal(new[] { "Windows" }, UI.CONTROL<TreeView>(f, "treeviewCATEGORIAS").Nodes.Cast<TreeNode>().Select(n => n.Text));
+        }
+
+        [Fact]
+        public void LOIN_sin_fases_ni_usos_filtra_las_categorias_y_muestra_textos_vacios()
+        {
+            var panel = UI.PANEL_CON_OBRA();
+            string bep = Path.Combine(VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES, "PROYECTOS_NOMENCLATOR", "OBRA_EJEMPLO", "BEP");
+            File.Delete(Path.Combine(bep, "FASES.xml"));
+            File.Delete(Path.Combine(bep, "USOS.xml"));
+            string lod = File.ReadAllText(Path.Combine(bep, "LOD.xml"));
+            File.WriteAllText(Path.Combine(bep, "LOD.xml"), lod.Replace("<Indicaciones>EI</Indicaciones>", "").Replace("<InformacionAlmacenada>Ficha tecnica</InformacionAlmacenada>", ""));
+            Form f = UI.CLIC(panel, "btnNORMAS1", "btnLOIN");
+            var arbol = UI.CONTROL<TreeView>(f, "treeviewCATEGORIAS");
+            Assert.Equal(new[] { "Muros", "Tuberías", "Ventanas" }, arbol.Nodes.Cast<TreeNode>().Select(n => n.Text));
+
+            NODO(f, "treeviewCATEGORIAS", "Muros").Checked = true;
+            var vistos = UI.CON_DIALOGOS(() =>
+            {
+                foreach (var (rejilla, fila) in new[] { ("dataGridViewINFORMACION", 2), ("dataGridViewLINKS", 0) })
+                    typeof(DataGridView).GetMethod("OnCellDoubleClick", UI.PRIVADO).Invoke(UI.CONTROL<DataGridView>(f, rejilla), new object[] { new DataGridViewCellEventArgs(1, fila) });
+            });
+            Assert.Equal(new[] { "|", "|" }, vistos);
+
+            UI.CONTROL<ComboBox>(f, "cmbFILTRARCATEG").SelectedItem = "Requerimientos geometría";
+            Assert.Equal(new[] { "Muros" }, arbol.Nodes.Cast<TreeNode>().Select(n => n.Text));
         }
 
         [Fact]
