@@ -594,8 +594,8 @@ namespace PRIVIMEX
                 XmlDeclaration _xmlDec = xDoc.CreateXmlDeclaration("1.0", "ISO-8859-1", null);
                 XmlElement _xmlRaiz = xDoc.CreateElement("Chequeos");
                 _xmlRaiz.SetAttribute("Project_Name", _proyecto);
-                // In category mode with no phase selected, no TipoChequeo is written. The report
-                // then cannot be reloaded by Button1_Click.
+                // In category mode with no phase selected, no TipoChequeo is written. Button1_Click
+                // then loads the report as nothing.
                 if (rdbPORCATEGORIAS.Checked && cmbFASES.Text != "")
                 {
                     _xmlRaiz.SetAttribute("Fase", cmbFASES.Text);
@@ -753,10 +753,10 @@ namespace PRIVIMEX
                 XmlNode _raiz = xDoc.SelectSingleNode("Chequeos");
               
 
-                // A report that lacks the TipoChequeo attribute stops loading here, because
-                // GetNamedItem returns null. Any value other than "Categories" or "General" leaves
-                // the tree as it was.
-                string TIPO = _raiz.Attributes.GetNamedItem("TipoChequeo").InnerText;
+                // A file that is not a report, or a report without TipoChequeo (saved in category
+                // mode with no phase), gives no type. That, or any value other than "Categories" or
+                // "General", leaves the tree as it was.
+                string TIPO = _raiz?.Attributes.GetNamedItem("TipoChequeo")?.InnerText;
                 if (TIPO == "Categories")
                 {
                     rdbPORCATEGORIAS.Checked = true;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Autodesk.Revit.ApplicationServices;
@@ -66,16 +67,15 @@ namespace PRIVIMEX
             }
 
             if (System.IO.File.Exists(VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES
-                + "\\PROYECTOS_NOMENCLATOR\\" + _directorioObra + "\\BEP\\PROTOCOLO.xml"))
+                + "\\PROYECTOS_NOMENCLATOR\\" + _directorioObra + "\\BEP\\FASES.xml"))
             {
 
             }
             else
             {
                 String RUTAXML = VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES
-                + "\\PROYECTOS_NOMENCLATOR\\" + _directorioObra + "\\BEP\\PROTOCOLO.xml";
-                // A missing PROTOCOLO.xml is created with a "Fases" root, yet the readers query
-                // "Normas/Norma", so such a file yields no rules.
+                + "\\PROYECTOS_NOMENCLATOR\\" + _directorioObra + "\\BEP\\FASES.xml";
+                // A missing FASES.xml is created empty, with its "Fases" root.
                 XmlDocument document = new XmlDocument();
                 XmlDeclaration declaracion = document.CreateXmlDeclaration("1.0", "ISO-8859-1", null);
                 XmlElement nodoPrincipal = document.CreateElement("Fases");
@@ -95,8 +95,7 @@ namespace PRIVIMEX
 
             COMBOBOX.Items.Add("<All>");
 
-            // FASES.xml is loaded without an existence check; if it is missing, Load throws from
-            // the constructor.
+            // FASES.xml exists here, since ASEGURAR_ARCHIVO_FASES creates it when missing.
             String RUTA = VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES
                  + "\\PROYECTOS_NOMENCLATOR\\" + _directorioObra + "\\BEP\\FASES.xml";
             XmlDocument FASES = new XmlDocument();
@@ -376,8 +375,11 @@ namespace PRIVIMEX
                     {
                         // Here the match is on the Categoria inner text against the node's display
                         // text, while the category tree was built from the attribute ID, so both
-                        // must agree in the protocol for rules to show.
-                        if (CATEGORIAITERATIVA.InnerText == PARAMETROFILTRO)
+                        // must agree in the protocol for rules to show. The rule must also pass
+                        // the phase and tag filters as AÑADIR_CATEGORIAS applies them.
+                        if (CATEGORIAITERATIVA.InnerText == PARAMETROFILTRO
+                            && NORMA.SelectNodes("Fase").Cast<XmlNode>().Any(F => FASE == "<All>" || F.InnerText == FASE)
+                            && (cmbTAGS.Text == "<All>" || NORMA.SelectNodes("Etiqueta").Count == 0 || NORMA.SelectNodes("Etiqueta").Cast<XmlNode>().Any(E => E.InnerText == cmbTAGS.Text)))
                         {
                             System.Windows.Forms.TreeNode norma = new System.Windows.Forms.TreeNode();
                             // Rules are identified by the value of their first attribute; the
@@ -679,14 +681,28 @@ namespace PRIVIMEX
             // Together with LinkURL_Click, one click on linkURL can start the address from
             // LinkData, again from enlace, and a third time from the Click handler, so the same
             // address may open up to three times.
-            System.Diagnostics.Process.Start(e.Link.LinkData.ToString());
-            System.Diagnostics.Process.Start(this.enlace);
+            try
+            {
+                System.Diagnostics.Process.Start(e.Link.LinkData.ToString());
+                System.Diagnostics.Process.Start(this.enlace);
+            }
+            catch
+            {
+                // LinkURL_Click, raised by the same mouse click, shows the message.
+            }
             
         }
 
         private void LinkURL_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start(this.enlace);
+            try
+            {
+                System.Diagnostics.Process.Start(this.enlace);
+            }
+            catch
+            {
+                MessageBox.Show(_idioma != LanguageType.Spanish ? "The web address could not be opened" : "No ha sido posible abrir la dirección web");
+            }
         }
 
         private void LinkURL_MouseMove(object sender, MouseEventArgs e)

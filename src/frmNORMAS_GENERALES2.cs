@@ -238,10 +238,10 @@ namespace PRIVIMEX
                     // The NumeroAsunto attribute must be present and numeric on every chapter, or
                     // the constructor throws.
                     string cadenaID = nodo.Attributes.GetNamedItem("NumeroAsunto").InnerText;
-                    // This keeps the number of the last chapter read, not the largest. New
-                    // chapters are numbered from it, so the file's order matters. For example,
-                    // chapters numbered 1, 2, 5 in that order give 6, 7, and so on for new ones.
-                    NUMERO_DE_ASUNTOS = int.Parse(cadenaID);
+                    // This keeps the largest chapter number read, whatever the file's order. New
+                    // chapters are numbered from it. For example, chapters numbered 5, 1, 2 give
+                    // 6, 7, and so on for new ones.
+                    NUMERO_DE_ASUNTOS = Math.Max(NUMERO_DE_ASUNTOS, int.Parse(cadenaID));
                     foreach (XmlNode subnodo in ListaSubasuntos)
                     {
                         // Subgroup names join the known names, so a standard whose group is a
@@ -254,7 +254,7 @@ namespace PRIVIMEX
                     NombreAsuntos.Add(nodo.InnerText);
                     XmlNodeList ListaSubasuntos = nodo.SelectNodes("SubAsunto");
                     string cadenaID = nodo.Attributes.GetNamedItem("NumeroAsunto").InnerText;
-                    NUMERO_DE_ASUNTOS = int.Parse(cadenaID);
+                    NUMERO_DE_ASUNTOS = Math.Max(NUMERO_DE_ASUNTOS, int.Parse(cadenaID));
                 }
             }
 
@@ -863,6 +863,7 @@ namespace PRIVIMEX
             this.treeViewFASES.Nodes.Clear();
             this.treeViewOTRAS_CATEGORS_NORMA.Nodes.Clear();
             this.txtVIDEO.Text = "";
+            this.txtPDF.Text = "";
             this.txtBARRANAVEGADOR.Text = "";
             this.treeviewNORMAS.BackColor = Color.White;
             if (this.rdbPORCATEGORIA.Checked)
@@ -2228,7 +2229,14 @@ namespace PRIVIMEX
         {
             if (this.txtVIDEO.Text != "")
             {
-                System.Diagnostics.Process.Start(this.txtVIDEO.Text);
+                try
+                {
+                    System.Diagnostics.Process.Start(this.txtVIDEO.Text);
+                }
+                catch
+                {
+                    MessageBox.Show(this._idioma != LanguageType.Spanish ? "The web address is not correctly written or you do not have an internet connection" : "La dirección web no está correctamente escrita o no tienes conexión a internet");
+                }
             }
         }
 

@@ -331,11 +331,17 @@ namespace PRIVIMEX
 
         private void pictureBox9_Click(object sender, EventArgs e)
         {
-            // Unlike the PDF and URL handlers, a failure to start the video link is not caught
-            // here.
+            // As with the PDF and URL handlers, a failure to start the video link shows a message.
             if (picVIDEO.Tag != null)
             {
-                Process.Start(picVIDEO.Tag.ToString());
+                try
+                {
+                    Process.Start(picVIDEO.Tag.ToString());
+                }
+                catch
+                {
+                    MessageBox.Show(MENSAJE_ERROR_WEB);
+                }
             }
 
         }
@@ -418,7 +424,14 @@ namespace PRIVIMEX
         {
             if (picURL.Image != null && picURL.Tag != null)
             {
-                Process.Start(picURL.Tag.ToString());
+                try
+                {
+                    Process.Start(picURL.Tag.ToString());
+                }
+                catch
+                {
+                    MessageBox.Show(MENSAJE_ERROR_WEB);
+                }
             }
 
         }
@@ -511,10 +524,12 @@ namespace PRIVIMEX
                 request.Timeout = timeout;
                 // A HEAD request checks that the address answers without downloading the body.
                 request.Method = "HEAD";
-                HttpWebResponse response = request.GetResponse() as HttpWebResponse;
                 // Any status other than 200, and any exception such as a malformed address or a
                 // timeout, counts as not existing.
-                return response.StatusCode == HttpStatusCode.OK;
+                using (HttpWebResponse response = request.GetResponse() as HttpWebResponse)
+                {
+                    return response.StatusCode == HttpStatusCode.OK;
+                }
             }
             catch
             {

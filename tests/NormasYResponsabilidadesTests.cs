@@ -34,24 +34,43 @@ namespace PRIVIMEX.Tests
 
         static string[] TEXTOS(TreeView arbol) => arbol.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
 
-        /// <summary>Double-clicks a standard of the browser and returns the detail window's name, content and group.</summary>
+        /// <summary>
+        /// Double-clicks a standard of the browser, clicks its URL and video icons, and returns the
+        /// detail window's name, content and group.
+        /// </summary>
         static string[] DOBLE_CLIC(Form navegador, TreeNode nodo)
         {
             string[] vistos = null;
+            System.Exception fallo = null;
             MethodInfo manejador = typeof(frmNORMAS_GENERALES2).GetMethod("treeviewNORMAS_NodeMouseDoubleClick", UI.PRIVADO);
             UI.CON_DIALOGOS(() => manejador.Invoke(navegador, new object[] { null, new TreeNodeMouseClickEventArgs(nodo, MouseButtons.Left, 2, 0, 0) }), f =>
             {
-                if (f is frmVER_NORMA_MODERNO)
-                    vistos = new[] { "txtNOMBRENORMA", "txtCONTENIDO", "txtGRUPO", "txtCATEGORIAS" }.Select(c => UI.CONTROL<TextBox>(f, c).Text).ToArray();
+                if (!(f is frmVER_NORMA_MODERNO)) return false;
+                vistos = new[] { "txtNOMBRENORMA", "txtCONTENIDO", "txtGRUPO", "txtCATEGORIAS" }.Select(c => UI.CONTROL<TextBox>(f, c).Text).ToArray();
+                // Only the message boxes are closed here; the add-in's own windows are left to their callers.
+                try
+                {
+                    UI.CON_DIALOGOS(() =>
+                    {
+                        foreach (string icono in new[] { "picURL", "picVIDEO" })
+                            typeof(Control).GetMethod("OnClick", UI.PRIVADO).Invoke(UI.CONTROL<PictureBox>(f, icono), new object[] { System.EventArgs.Empty });
+                    }, d => d.GetType().Assembly == typeof(NORMA).Assembly);
+                }
+                catch (TargetInvocationException e) { fallo = e.InnerException; }
                 return false;
             });
+            Assert.Null(fallo);
             return vistos;
         }
 
         [Fact]
         public void Normas_lista_generales_y_por_categoria_y_el_doble_clic_abre_su_norma()
         {
-            NORMAS(UI.PANEL_CON_OBRA(), f =>
+            var panel = UI.PANEL_CON_OBRA();
+            // The windows standard with no PDF, and the wall's links written so that they cannot be opened.
+            string ruta = Path.Combine(VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES, "PROYECTOS_NOMENCLATOR", "OBRA_EJEMPLO", "BEP", "PROTOCOLO.xml");
+            File.WriteAllText(ruta, File.ReadAllText(ruta).Replace("<PDF></PDF>", "").Replace("https://example.org/", "mal "));
+            NORMAS(panel, f =>
             {
                 Assert.Equal(new[] { "Nombres de niveles", "Coordenadas compartidas" }, VALORES_ESTATICOS.ListaNormasGenerales.Select(n => n._nombre));
                 Assert.Equal(new[] { "Muros exteriores", "Ventanas con fabricante" }, VALORES_ESTATICOS.ListaNormasPorCategoria.Select(n => n._nombre));
@@ -71,6 +90,10 @@ namespace PRIVIMEX.Tests
                 // Selecting a standard shows it with no message box (the sample standards carry no picture).
                 Assert.Empty(UI.CON_DIALOGOS(() => normas.SelectedNode = normas.Nodes[0]));
                 Assert.Equal(new[] { "Muros exteriores", "Modelar muros por capas.", "", "Muros" }, DOBLE_CLIC(navegador, normas.Nodes[0]));
+                Assert.Equal("muro.pdf", UI.CONTROL<TextBox>(navegador, "txtPDF").Text);
+                UI.CON_DIALOGOS(() => categorias.SelectedNode = categorias.Nodes.Cast<TreeNode>().First(n => n.Text == "Ventanas"));
+                UI.CON_DIALOGOS(() => normas.SelectedNode = normas.Nodes[0]);
+                Assert.Equal("", UI.CONTROL<TextBox>(navegador, "txtPDF").Text);
 
                 UI.CON_DIALOGOS(() => UI.CONTROL<RadioButton>(navegador, "rdbGENERALES").Checked = true);
                 Assert.Equal(new[] { "Coordenadas compartidas", "Nombres de niveles" }, TEXTOS(normas));
@@ -104,6 +127,37 @@ namespace PRIVIMEX.Tests
                 UI.CON_DIALOGOS(() => UI.CONTROL<RadioButton>(navegador, "rdbGENERALES").Checked = true);
                 Assert.Equal(5, UI.CONTROL<TreeView>(navegador, "treeviewNORMAS").Nodes.Count);
             });
+        }
+
+        [Fact]
+        public void Normas_de_modelado_crea_las_fases_que_faltan_y_filtra_las_normas_por_fase()
+        {
+            UI.PANEL_CON_OBRA();
+            string bep = Path.Combine(VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES, "PROYECTOS_NOMENCLATOR", "OBRA_EJEMPLO", "BEP");
+            string fases = File.ReadAllText(Path.Combine(bep, "FASES.xml"));
+            File.Delete(Path.Combine(bep, "FASES.xml"));
+            new frmNORMAS_DE_MODELADO(LanguageType.Spanish, "OBRA_EJEMPLO").Dispose();
+            var xml = new XmlDocument();
+            xml.Load(Path.Combine(bep, "FASES.xml"));
+            Assert.Equal("Fases", xml.DocumentElement.Name);
+
+            // A second wall rule, of another phase.
+            File.WriteAllText(Path.Combine(bep, "FASES.xml"), fases);
+            xml.Load(Path.Combine(bep, "PROTOCOLO.xml"));
+            var otra = (XmlElement)xml.DocumentElement.FirstChild.CloneNode(true);
+            otra.SetAttribute("Nombre_Norma", "Muros de obra");
+            otra["Fase"].InnerText = "Obra";
+            xml.DocumentElement.AppendChild(otra);
+            xml.Save(Path.Combine(bep, "PROTOCOLO.xml"));
+
+            var f = new frmNORMAS_DE_MODELADO(LanguageType.Spanish, "OBRA_EJEMPLO");
+            f.Show();
+            UI.CONTROL<ComboBox>(f, "cmbFASES").SelectedItem = "Proyecto basico";
+            var categorias = UI.CONTROL<TreeView>(f, "treeviewCATEGORIAS");
+            Assert.Equal(new[] { "Muros" }, TEXTOS(categorias));
+            categorias.SelectedNode = categorias.Nodes[0];
+            Assert.Equal(new[] { "Muros exteriores" }, TEXTOS(UI.CONTROL<TreeView>(f, "treeviewNORMAS")));
+            f.Close();
         }
 
         /// <summary>Selects a team and returns its requirement rows and its models.</summary>

@@ -120,6 +120,13 @@ namespace PRIVIMEX.Tests
             Assert.True(generalidades.Nodes[0].Checked);
             Assert.Equal(Color.Olive, generalidades.ForeColor);
             Assert.False(NODO(f, "treeviewCATEGORIAS", "Coordinacion").Nodes[0].Checked);
+
+            // A report saved by category with no phase chosen holds no type: it loads as nothing.
+            UI.CONTROL<RadioButton>(f, "rdbPORCATEGORIAS").Checked = true;
+            UI.CON_DIALOGOS(UI.CONTROL<Button>(f, "btnGRABARPARAMETRO").PerformClick, d => UI.ACEPTAR_DIALOGO(d, carpeta));
+            informe = Directory.GetFiles(carpeta, "CHECK_Categories_*.xml").Single();
+            UI.CON_DIALOGOS(UI.CONTROL<Button>(f, "button1").PerformClick, d => UI.ACEPTAR_DIALOGO(d, informe));
+            Assert.Equal(informe, UI.CONTROL<TextBox>(f, "txtULTIMOCHEQUEO").Text);
         }
     }
 }
