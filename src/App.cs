@@ -19,14 +19,14 @@ namespace PRIVIMEX
         /// </summary>
         public Result OnStartup(UIControlledApplication application)
         {
-            string MI_TAB_ODAKOL = "BL Utilities";
-            string IENERGÍTICOS = "NOMENCLATOR for Revit®";
+            string NOMBRE_PESTAÑA = "BL Utilities";
+            string NOMBRE_PANEL = "NOMENCLATOR for Revit®";
 
             // CreateRibbonTab throws when the tab exists, which happens when another add-in
             // already made it, so the exception is swallowed and the existing tab is reused.
             try
             {
-                application.CreateRibbonTab("BL Utilities");
+                application.CreateRibbonTab(NOMBRE_PESTAÑA);
             }
             catch (Exception)
             { //Tab already exists
@@ -35,10 +35,10 @@ namespace PRIVIMEX
             RibbonPanel panel_i = null;
             // Reuse a panel with the same name on the tab rather than creating a duplicate, which
             // Revit would reject.
-            List<RibbonPanel> panels = application.GetRibbonPanels(MI_TAB_ODAKOL);
+            List<RibbonPanel> panels = application.GetRibbonPanels(NOMBRE_PESTAÑA);
             foreach (RibbonPanel panel in panels)
             {
-                if (panel.Name == IENERGÍTICOS)
+                if (panel.Name == NOMBRE_PANEL)
                 {
                     panel_i = panel;
                     break;
@@ -46,7 +46,7 @@ namespace PRIVIMEX
             }
             if (panel_i == null) //Make sure that a panel hasn't been found
             {
-                panel_i = application.CreateRibbonPanel("BL Utilities", IENERGÍTICOS); //If it hasn't, create new
+                panel_i = application.CreateRibbonPanel(NOMBRE_PESTAÑA, NOMBRE_PANEL); //If it hasn't, create new
             }
 
             System.Drawing.Image Img = Properties.Resources.LOGOAZUL_NOM_REVIT64;
