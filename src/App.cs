@@ -54,17 +54,17 @@ namespace PRIVIMEX
 
             // The third argument is the assembly path Revit loads the command from, and the fourth
             // is the full class name it instantiates.
-            PushButton pButton11111 = panel_i.AddItem(new PushButtonData("Chequea", "Check" + System.Environment.NewLine + "Parameters", ExecutingAssemblyPath, "PRIVIMEX.CHEQUEA")) as PushButton;
+            PushButton pButtonChequea = panel_i.AddItem(new PushButtonData("Chequea", "Check" + System.Environment.NewLine + "Parameters", ExecutingAssemblyPath, "PRIVIMEX.CHEQUEA")) as PushButton;
             // The pack URI resolves only if the image is compiled into an assembly named
             // PRIVIMEX as a Resource.
-            pButton11111.LargeImage = new System.Windows.Media.Imaging.BitmapImage(new System.Uri("pack://application:,,,/PRIVIMEX;component/Resources/BOTON_VERIFICAR.png"));
-            pButton11111.ToolTip = "Checking parameters";
-            pButton11111.LongDescription = "Chequea parametros mínimos según el LOIN definido";
+            pButtonChequea.LargeImage = new System.Windows.Media.Imaging.BitmapImage(new System.Uri("pack://application:,,,/PRIVIMEX;component/Resources/BOTON_VERIFICAR.png"));
+            pButtonChequea.ToolTip = "Checking parameters";
+            pButtonChequea.LongDescription = "Chequea parametros mínimos según el LOIN definido";
 
-            PushButton pButton66666 = panel_i.AddItem(new PushButtonData("ChequeaEstructurados", "Check" + System.Environment.NewLine +"Structurated", ExecutingAssemblyPath, "PRIVIMEX.CHEQUEAR_ESTRUCTURADOS")) as PushButton;
-            pButton66666.LargeImage = new System.Windows.Media.Imaging.BitmapImage(new System.Uri("pack://application:,,,/PRIVIMEX;component/Resources/BOTON_DATOS_ESTRUCTURADOS.png"));
-            pButton66666.ToolTip = "Checking parameters structurated";
-            pButton66666.LongDescription = "Chequeos estructurados previamente definidos";
+            PushButton pButtonChequeaEstructurados = panel_i.AddItem(new PushButtonData("ChequeaEstructurados", "Check" + System.Environment.NewLine +"Structurated", ExecutingAssemblyPath, "PRIVIMEX.CHEQUEAR_ESTRUCTURADOS")) as PushButton;
+            pButtonChequeaEstructurados.LargeImage = new System.Windows.Media.Imaging.BitmapImage(new System.Uri("pack://application:,,,/PRIVIMEX;component/Resources/BOTON_DATOS_ESTRUCTURADOS.png"));
+            pButtonChequeaEstructurados.ToolTip = "Checking parameters structurated";
+            pButtonChequeaEstructurados.LongDescription = "Chequeos estructurados previamente definidos";
 
             return Result.Succeeded;
         }
