@@ -81,15 +81,12 @@ namespace PRIVIMEX.MIS_METODOS
         public static Category DAME_CATEGORIA_DESDE_ID(Document DOC, string ID_CATEGORIA)
         {
 
-            Category NOMBRE_CATEGEN = null;
             // Convert.ToInt32 throws on non-numeric text, including the empty string that
             // DAME_ID_CATEGORIA returns when nothing is found.
             int NUMERO_ID_CATEGORIA = Convert.ToInt32(ID_CATEGORIA);
             ElementId ID_CATEGID = new ElementId(NUMERO_ID_CATEGORIA);
             // Returns null when the document has no category with that id.
-            NOMBRE_CATEGEN = Category.GetCategory(DOC, ID_CATEGID);
-
-            return NOMBRE_CATEGEN;
+            return Category.GetCategory(DOC, ID_CATEGID);
         }
 
         /// <summary>

@@ -112,8 +112,7 @@ public static class EXCEL
             // collection, at index Count.
             var pic = HOJA.Pictures(Type.Missing) as Pictures;
             var picture = pic.Item(pic.Count) as Picture;
-            var myPicture = picture;
-            ScalePicture(myPicture, (double)RANGO.Width, (double)RANGO.Height);
+            ScalePicture(picture, (double)RANGO.Width, (double)RANGO.Height);
             // The older pictures are removed one by one from the front (index 1), leaving the new one.
             for (var i = HOJA.Pictures(Type.Missing).Count - 1; i > 0; i--)
                 (HOJA.Pictures(Type.Missing).Item(1) as Picture).Remove();
@@ -251,8 +250,7 @@ public static class EXCEL
     //INSERTA UNA FILA EN LA POSICION ESCOGIDA INDICADA
     public static void INSERTA_FILA(Worksheet HOJA, int FILA)
     {
-        var LINEA = FILA;
-        HOJA.Rows[LINEA].Insert();
+        HOJA.Rows[FILA].Insert();
     }
 
     //DUPLICA UNA HOJA DE EXCEL INDICADA

@@ -22,55 +22,46 @@ namespace PRIVIMEX.MIS_METODOS
             var ANCHO = 0.00;
 
             ANCHO = UnitUtils.ConvertFromInternalUnits(capa.Width, UnitTypeId.Meters);
-            double rounded = Math.Round(ANCHO, NUM_DECIMALES);
-
-            return rounded;
+            return Math.Round(ANCHO, NUM_DECIMALES);
         }
 
         public static Double CONVIERTE_LONGITUD_DE_UNIDADES_INTERNAS_A_DECIMETROS(Double LONGITUD)
         {
-            Double LONGITUD_DECIMETROS = UnitUtils.ConvertFromInternalUnits(LONGITUD,
+            return UnitUtils.ConvertFromInternalUnits(LONGITUD,
                 UnitTypeId.Decimeters);
-            return LONGITUD_DECIMETROS;
         }
         public static Double CONVIERTE_LONGITUD_DE_UNIDADES_INTERNAS_A_MILIMETROS(Double LONGITUD)
         {
-            Double LONGITUD_MILIMETROS = UnitUtils.ConvertFromInternalUnits(LONGITUD,
+            return UnitUtils.ConvertFromInternalUnits(LONGITUD,
                 UnitTypeId.Millimeters);
-            return LONGITUD_MILIMETROS;
         }
         public static Double CONVIERTE_LONGITUD_DE_UNIDADES_INTERNAS_A_METROS(Double LONGITUD)
         {
-            Double LONGITUD_METROS = UnitUtils.ConvertFromInternalUnits(LONGITUD,
+            return UnitUtils.ConvertFromInternalUnits(LONGITUD,
                 UnitTypeId.Meters);
-            return LONGITUD_METROS;
         }
         public static Double CONVIERTE_AREA_DE_UNIDADES_INTERNAS_A_METROS_CUADRADOS(Double AREA)
         {
-            Double AREA_M2 = UnitUtils.ConvertFromInternalUnits(AREA,
+            return UnitUtils.ConvertFromInternalUnits(AREA,
                 UnitTypeId.SquareMeters);
-            return AREA_M2;
         }
         public static Double CONVIERTE_VOLUMEN_DE_UNIDADES_INTERNAS_A_METROS_CUBICOS(Double VOLUMEN)
         {
-            Double VOLUMEN_M3 = UnitUtils.ConvertFromInternalUnits(VOLUMEN,
+            return UnitUtils.ConvertFromInternalUnits(VOLUMEN,
                 UnitTypeId.CubicMeters);
-            return VOLUMEN_M3;
         }
         /// <summary>
         /// Opposite direction: 1000 mm becomes about 3.2808 internal feet.
         /// </summary>
         public static Double CONVIERTE_LONG_EN_MM_A_UNIDADES_INTERNAS(Double LONGITUD)
         {
-            Double LONG_UNIDADES_INTERNAS = UnitUtils.ConvertToInternalUnits(LONGITUD,
+            return UnitUtils.ConvertToInternalUnits(LONGITUD,
                 UnitTypeId.Millimeters);
-            return LONG_UNIDADES_INTERNAS;
         }
         public static Double CONVIERTE_LONG_EN_M_A_UNIDADES_INTERNAS(Double LONGITUD)
         {
-            Double LONG_UNIDADES_INTERNAS = UnitUtils.ConvertToInternalUnits(LONGITUD,
+            return UnitUtils.ConvertToInternalUnits(LONGITUD,
                 UnitTypeId.Meters);
-            return LONG_UNIDADES_INTERNAS;
         }
 
     }
