@@ -49,7 +49,7 @@ namespace PRIVIMEX
 
             // An unsaved document has an empty path; the user is told and the command still
             // returns Succeeded, so Revit shows no error.
-            if (doc.PathName.ToString() == "")
+            if (doc.PathName == "")
             {
 
                 if (THISAPP_LANGUAGE_ST!= "Spanish")
