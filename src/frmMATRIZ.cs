@@ -89,15 +89,15 @@ namespace PRIVIMEX
 
             // Ruta del archivo XML
 
-            string ifcPath = VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES + "\\PROYECTOS_NOMENCLATOR\\" + _directorioObra + "\\BEP\\MATRIZ_INTERFERENCIAS.xml";
+            string rutaMatriz = VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES + "\\PROYECTOS_NOMENCLATOR\\" + _directorioObra + "\\BEP\\MATRIZ_INTERFERENCIAS.xml";
             XmlDocument doc = new XmlDocument();
-            doc.Load(ifcPath);
+            doc.Load(rutaMatriz);
             XmlElement root = doc.DocumentElement;
 
             // Seleccionar todos los nodos que contienen los datos
-            XmlNodeList ifcXRefNodes = doc.SelectNodes("Clashes/Clash");
+            XmlNodeList nodosClash = doc.SelectNodes("Clashes/Clash");
 
-            foreach (XmlNode node in ifcXRefNodes)
+            foreach (XmlNode node in nodosClash)
             {
                 // contador starts at 1 and is raised after each node, so the break fires on the
                 // sixth node. That is the same five-node limit that LEER_MATRIZ_INTERFERENCIAS1
@@ -218,14 +218,14 @@ namespace PRIVIMEX
 
 
             // Ruta del archivo XML
-            string ifcPath = VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES + "\\PROYECTOS_NOMENCLATOR\\" + _directorioObra + "\\BEP\\MATRIZ_INTERFERENCIAS.xml";
+            string rutaMatriz = VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES + "\\PROYECTOS_NOMENCLATOR\\" + _directorioObra + "\\BEP\\MATRIZ_INTERFERENCIAS.xml";
             XmlDocument doc = new XmlDocument();
-            doc.Load(ifcPath);
+            doc.Load(rutaMatriz);
             XmlElement root = doc.DocumentElement;
             // Seleccionar todos los nodos que contienen los datos
-            XmlNodeList ifcXRefNodes = doc.SelectNodes("Clashes/Clash");
+            XmlNodeList nodosClash = doc.SelectNodes("Clashes/Clash");
             int contador = 0;
-            foreach (XmlNode node in ifcXRefNodes)
+            foreach (XmlNode node in nodosClash)
             {
                 // The licence limit counts XML nodes, not rows shown. A filter only ever searches
                 // the first five clashes, and a skipped malformed clash still uses up one of the
