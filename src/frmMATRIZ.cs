@@ -30,8 +30,8 @@ namespace PRIVIMEX
             LLENAR_COMBO_FILTRO1(cmbFILTRO1);
         }
         /// <summary>
-        /// The items are fixed, and their texts are the keys LEER_MATRIZ_INTERFERENCIAS1 uses to
-        /// pick the field to filter.
+        /// The items are fixed, and their texts are the keys LEER_MATRIZ_INTERFERENCIAS_FILTRADA
+        /// uses to pick the field to filter.
         /// </summary>
         private void LLENAR_COMBO_FILTRO1(ComboBox COMBO)
         {
@@ -100,8 +100,8 @@ namespace PRIVIMEX
             foreach (XmlNode node in nodosClash)
             {
                 // contador starts at 1 and is raised after each node, so the break fires on the
-                // sixth node. That is the same five-node limit that LEER_MATRIZ_INTERFERENCIAS1
-                // reaches by raising its counter first.
+                // sixth node. That is the same five-node limit that
+                // LEER_MATRIZ_INTERFERENCIAS_FILTRADA reaches by raising its counter first.
                 if (VALORES_ESTATICOS.LICENCIA == false)
                 {
                     if (contador > 5)
@@ -202,7 +202,7 @@ namespace PRIVIMEX
                 txtCONTIENE.Text = "";
                 txtCONTIENE.Enabled = false;
             }
-            LEER_MATRIZ_INTERFERENCIAS1();
+            LEER_MATRIZ_INTERFERENCIAS_FILTRADA();
         }
 
 
@@ -210,7 +210,7 @@ namespace PRIVIMEX
         /// This reloads the grid, keeping only the clashes whose chosen field matches txtCONTIENE,
         /// or every clash when "&lt;All&gt;" is selected.
         /// </summary>
-        private void LEER_MATRIZ_INTERFERENCIAS1()
+        private void LEER_MATRIZ_INTERFERENCIAS_FILTRADA()
         {
             // The grid is cleared and the whole file re-read on every filter or keystroke change.
             // No cached copy of the clashes is kept.
@@ -397,7 +397,7 @@ namespace PRIVIMEX
         /// </summary>
         private void txtCONTIENE_TextChanged(object sender, EventArgs e)
         {
-            LEER_MATRIZ_INTERFERENCIAS1();
+            LEER_MATRIZ_INTERFERENCIAS_FILTRADA();
         }
     }
 }
