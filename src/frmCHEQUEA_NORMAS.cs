@@ -141,7 +141,7 @@ namespace PRIVIMEX
             XmlDocument xDoc = new XmlDocument();
             xDoc.Load(xml_文件路径);
             XmlNodeList nodeList_area = xDoc.SelectNodes("Normas/Norma");
-            List<string> lista_normas = new List<string>();
+            List<string> ids_categorias = new List<string>();
 
 
 
@@ -159,7 +159,7 @@ namespace PRIVIMEX
                         {
                             // The category ID is taken from the first attribute, whatever its
                             // name.
-                            lista_normas.Add(nodo_Cat.Attributes[0].InnerText);
+                            ids_categorias.Add(nodo_Cat.Attributes[0].InnerText);
 
 
                         }
@@ -176,7 +176,7 @@ namespace PRIVIMEX
             xDoc_2.Load(xml_文件路径);
             XmlNodeList nodeList_Categ_2 = xDoc_2.SelectNodes("Categorias/Categoria");
 
-            List<string> archivo_creado = new List<string>();
+            List<string> ids_añadidos = new List<string>();
 
 
             foreach (XmlNode nodo_cat in nodeList_Categ_2)
@@ -186,12 +186,12 @@ namespace PRIVIMEX
 
                 padre.Text = nodo_cat.SelectSingleNode("Nombre").InnerText;
                 padre.Name = nodo_cat.SelectSingleNode("ID").InnerText;
-                // archivo_creado keeps a category listed twice in CATEGORIAS.xml from being added
+                // ids_añadidos keeps a category listed twice in CATEGORIAS.xml from being added
                 // twice.
-                if (lista_normas.Contains(padre.Name) && !archivo_creado.Contains(padre.Name))
+                if (ids_categorias.Contains(padre.Name) && !ids_añadidos.Contains(padre.Name))
                 {
                     TREEVIEW.Nodes.Add(padre);
-                    archivo_creado.Add(padre.Name);
+                    ids_añadidos.Add(padre.Name);
 
                 }
 
@@ -212,7 +212,7 @@ namespace PRIVIMEX
             XmlDocument xDoc_3 = new XmlDocument();
             xDoc_3.Load(xml_文件路径_3);
             XmlNodeList nodeList_area_3 = xDoc_3.SelectNodes("Normas/Norma");
-            List<string> lista_normas_2 = new List<string>();
+            List<string> ids_categorias_2 = new List<string>();
 
 
 
@@ -227,7 +227,7 @@ namespace PRIVIMEX
                         XmlNodeList nodeList_Categ_3 = nodo_area_3.SelectNodes("Categoria");
                         foreach (XmlNode nodo_Cat_3 in nodeList_Categ_3)
                         {
-                            lista_normas_2.Add(nodo_Cat_3.Attributes[0].InnerText);
+                            ids_categorias_2.Add(nodo_Cat_3.Attributes[0].InnerText);
 
 
                         }
@@ -242,7 +242,7 @@ namespace PRIVIMEX
             xDoc_4.Load(xml_文件路径_4);
             XmlNodeList nodeList_Categ_4 = xDoc_4.SelectNodes("Categorias/Categoria");
 
-            List<string> archivo_creado_2 = new List<string>();
+            List<string> ids_añadidos_2 = new List<string>();
 
 
             foreach (XmlNode nodo_cat_4 in nodeList_Categ_4)
@@ -252,10 +252,10 @@ namespace PRIVIMEX
 
                 padre.Text = nodo_cat_4.SelectSingleNode("Nombre").InnerText;
                 padre.Name = nodo_cat_4.SelectSingleNode("ID").InnerText;
-                if (lista_normas_2.Contains(padre.Name) && !archivo_creado_2.Contains(padre.Name))
+                if (ids_categorias_2.Contains(padre.Name) && !ids_añadidos_2.Contains(padre.Name))
                 {
                     TREEVIEW.Nodes.Add(padre);
-                    archivo_creado_2.Add(padre.Name);
+                    ids_añadidos_2.Add(padre.Name);
 
                 }
 
