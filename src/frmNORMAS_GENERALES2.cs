@@ -1902,9 +1902,8 @@ namespace PRIVIMEX
         /// </summary>
         private bool COMPROBAR_URL(Control CONTROL, string DIRECCIONURL)
         {
-            string URL = DIRECCIONURL;
             // The timeout is in milliseconds, so 1000 means one second.
-            bool existe = RemoteFileExists(URL, 1000);
+            bool existe = RemoteFileExists(DIRECCIONURL, 1000);
             if (!existe)
             {
                 CONTROL.BackColor = Color.LightCoral;

@@ -132,8 +132,7 @@ namespace PRIVIMEX
                     // only when it is opened.
                     var dir = VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES + "\\PROYECTOS_NOMENCLATOR\\" + VALORES_ESTATICOS.DIRECTORIO + "\\BEP\\IMAGES\\" + filename;
                     picPDF.Tag = dir;
-                    Image im = Properties.Resources.PDF_AZUL;
-                    picPDF.Image = im;
+                    picPDF.Image = Properties.Resources.PDF_AZUL;
                     picPDF.SizeMode = PictureBoxSizeMode.StretchImage;
                     picPDF.BorderStyle = BorderStyle.None;
 
@@ -142,20 +141,16 @@ namespace PRIVIMEX
                 {
                     // Video and URL are stored as given, not rebuilt under the storage folder,
                     // because they are opened as web addresses.
-                    string dir = N._video;
-                    picVIDEO.Tag = dir;
-                    Image im = Properties.Resources.VIDEO_AZUL;
-                    picVIDEO.Image = im;
+                    picVIDEO.Tag = N._video;
+                    picVIDEO.Image = Properties.Resources.VIDEO_AZUL;
                     picVIDEO.SizeMode = PictureBoxSizeMode.StretchImage;
                     picVIDEO.BorderStyle = BorderStyle.None;
 
                 }
                 if (N._url != "")
                 {
-                    string dir = N._url;
-                    picURL.Tag = dir;
-                    Image im = Properties.Resources.URL_AZUL;
-                    picURL.Image = im;
+                    picURL.Tag = N._url;
+                    picURL.Image = Properties.Resources.URL_AZUL;
                     picURL.SizeMode = PictureBoxSizeMode.StretchImage;
                     picURL.BorderStyle = BorderStyle.None;
 
