@@ -30,8 +30,8 @@ namespace PRIVIMEX
             LLENAR_COMBO_FILTRO1(cmbFILTRO1);
         }
         /// <summary>
-        /// The items are fixed, and their texts are the keys LEER_MATRIZ_INTERFERENCIAS1 uses to
-        /// pick the field to filter.
+        /// The items are fixed, and their texts are the keys LEER_MATRIZ_INTERFERENCIAS_FILTRADA
+        /// uses to pick the field to filter.
         /// </summary>
         private void LLENAR_COMBO_FILTRO1(ComboBox COMBO)
         {
@@ -89,19 +89,19 @@ namespace PRIVIMEX
 
             // Ruta del archivo XML
 
-            string ifcPath = VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES + "\\PROYECTOS_NOMENCLATOR\\" + _directorioObra + "\\BEP\\MATRIZ_INTERFERENCIAS.xml";
+            string rutaMatriz = VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES + "\\PROYECTOS_NOMENCLATOR\\" + _directorioObra + "\\BEP\\MATRIZ_INTERFERENCIAS.xml";
             XmlDocument doc = new XmlDocument();
-            doc.Load(ifcPath);
+            doc.Load(rutaMatriz);
             XmlElement root = doc.DocumentElement;
 
             // Seleccionar todos los nodos que contienen los datos
-            XmlNodeList ifcXRefNodes = doc.SelectNodes("Clashes/Clash");
+            XmlNodeList nodosClash = doc.SelectNodes("Clashes/Clash");
 
-            foreach (XmlNode node in ifcXRefNodes)
+            foreach (XmlNode node in nodosClash)
             {
                 // contador starts at 1 and is raised after each node, so the break fires on the
-                // sixth node. That is the same five-node limit that LEER_MATRIZ_INTERFERENCIAS1
-                // reaches by raising its counter first.
+                // sixth node. That is the same five-node limit that
+                // LEER_MATRIZ_INTERFERENCIAS_FILTRADA reaches by raising its counter first.
                 if (VALORES_ESTATICOS.LICENCIA == false)
                 {
                     if (contador > 5)
@@ -202,7 +202,7 @@ namespace PRIVIMEX
                 txtCONTIENE.Text = "";
                 txtCONTIENE.Enabled = false;
             }
-            LEER_MATRIZ_INTERFERENCIAS1();
+            LEER_MATRIZ_INTERFERENCIAS_FILTRADA();
         }
 
 
@@ -210,7 +210,7 @@ namespace PRIVIMEX
         /// This reloads the grid, keeping only the clashes whose chosen field matches txtCONTIENE,
         /// or every clash when "&lt;All&gt;" is selected.
         /// </summary>
-        private void LEER_MATRIZ_INTERFERENCIAS1()
+        private void LEER_MATRIZ_INTERFERENCIAS_FILTRADA()
         {
             // The grid is cleared and the whole file re-read on every filter or keystroke change.
             // No cached copy of the clashes is kept.
@@ -218,14 +218,14 @@ namespace PRIVIMEX
 
 
             // Ruta del archivo XML
-            string ifcPath = VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES + "\\PROYECTOS_NOMENCLATOR\\" + _directorioObra + "\\BEP\\MATRIZ_INTERFERENCIAS.xml";
+            string rutaMatriz = VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES + "\\PROYECTOS_NOMENCLATOR\\" + _directorioObra + "\\BEP\\MATRIZ_INTERFERENCIAS.xml";
             XmlDocument doc = new XmlDocument();
-            doc.Load(ifcPath);
+            doc.Load(rutaMatriz);
             XmlElement root = doc.DocumentElement;
             // Seleccionar todos los nodos que contienen los datos
-            XmlNodeList ifcXRefNodes = doc.SelectNodes("Clashes/Clash");
+            XmlNodeList nodosClash = doc.SelectNodes("Clashes/Clash");
             int contador = 0;
-            foreach (XmlNode node in ifcXRefNodes)
+            foreach (XmlNode node in nodosClash)
             {
                 // The licence limit counts XML nodes, not rows shown. A filter only ever searches
                 // the first five clashes, and a skipped malformed clash still uses up one of the
@@ -397,7 +397,7 @@ namespace PRIVIMEX
         /// </summary>
         private void txtCONTIENE_TextChanged(object sender, EventArgs e)
         {
-            LEER_MATRIZ_INTERFERENCIAS1();
+            LEER_MATRIZ_INTERFERENCIAS_FILTRADA();
         }
     }
 }
