@@ -146,7 +146,7 @@ namespace PRIVIMEX
         private System.Windows.Forms.Button btnVERSIONESANTIGUAS;
 
         /// <summary>
-        /// Declared here but not called in this class. Dragging goes through the panel3_* mouse
+        /// Declared here but not called in this class. Dragging goes through the pnlTITULO_* mouse
         /// handlers.
         /// </summary>
         [DllImport("user32.DLL", EntryPoint = "ReleaseCapture")]
@@ -761,22 +761,19 @@ namespace PRIVIMEX
 
        
 
-        /// <summary>
-        /// Attached to pnlTITULO's mouse events in InitializeComponent, despite the handler names.
-        /// </summary>
-        private void panel3_MouseDown(object sender, MouseEventArgs e)
+        private void pnlTITULO_MouseDown(object sender, MouseEventArgs e)
         {
             TogMove = 1;
             MValX = MousePosition.X - this.DesktopLocation.X;
             MValY = MousePosition.Y - this.DesktopLocation.Y;
         }
 
-        private void panel3_MouseUp(object sender, MouseEventArgs e)
+        private void pnlTITULO_MouseUp(object sender, MouseEventArgs e)
         {
             TogMove = 0;
         }
 
-        private void panel3_MouseMove(object sender, MouseEventArgs e)
+        private void pnlTITULO_MouseMove(object sender, MouseEventArgs e)
         {
             if (TogMove == 1) {
 
@@ -2150,9 +2147,9 @@ namespace PRIVIMEX
             this.pnlTITULO.Name = "pnlTITULO";
             this.pnlTITULO.Size = new System.Drawing.Size(1508, 75);
             this.pnlTITULO.TabIndex = 2;
-            this.pnlTITULO.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panel3_MouseDown);
-            this.pnlTITULO.MouseMove += new System.Windows.Forms.MouseEventHandler(this.panel3_MouseMove);
-            this.pnlTITULO.MouseUp += new System.Windows.Forms.MouseEventHandler(this.panel3_MouseUp);
+            this.pnlTITULO.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pnlTITULO_MouseDown);
+            this.pnlTITULO.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pnlTITULO_MouseMove);
+            this.pnlTITULO.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pnlTITULO_MouseUp);
             // 
             // lblTITULOPESTAÑA
             // 
