@@ -573,10 +573,9 @@ namespace PRIVIMEX
         }
 
         /// <summary>
-        /// Handler for AfterSelect on treeViewMODELOS, despite its name. It fills the detail fields
-        /// for the selected model.
+        /// Fills the detail fields for the selected model.
         /// </summary>
-        private void treeViewCARPETAS_AfterSelect(object sender, TreeViewEventArgs e)
+        private void treeViewMODELOS_AfterSelect(object sender, TreeViewEventArgs e)
         {
             MODELO M = BUSCAR_MODELO(treeViewMODELOS.SelectedNode.Name);
 
@@ -1375,7 +1374,7 @@ namespace PRIVIMEX
             this.treeViewMODELOS.SelectedImageIndex = 1;
             this.treeViewMODELOS.Size = new System.Drawing.Size(545, 334);
             this.treeViewMODELOS.TabIndex = 78;
-            this.treeViewMODELOS.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeViewCARPETAS_AfterSelect);
+            this.treeViewMODELOS.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeViewMODELOS_AfterSelect);
             // 
             // LISTAICONOS
             // 
