@@ -787,13 +787,13 @@ namespace PRIVIMEX
         {
             //boton Help
 
-            string MERTTS = "¿Necesitas ayuda? ¿Tienes sugerencias? Escribenos a info@telderel.example con el asunto NOMENCLATOR";
+            string MENSAJE = "¿Necesitas ayuda? ¿Tienes sugerencias? Escribenos a info@telderel.example con el asunto NOMENCLATOR";
 
             if (_Idioma.ToString() != "Spanish") {
-                MERTTS = "Do you need help? Do you have suggestions? Write to us at info@telderel.example with the subject NOMENCLATOR";
+                MENSAJE = "Do you need help? Do you have suggestions? Write to us at info@telderel.example with the subject NOMENCLATOR";
             }
 
-            MessageBox.Show(MERTTS);
+            MessageBox.Show(MENSAJE);
 
         }
 
@@ -835,7 +835,7 @@ namespace PRIVIMEX
 
         }
 
-        private void SdfafToolStripMenuItem_Click(object sender, EventArgs e)
+        private void NormasToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ABRIR_NORMAS();
         }
