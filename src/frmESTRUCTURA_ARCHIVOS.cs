@@ -152,26 +152,26 @@ namespace PRIVIMEX
         /// </summary>
         private XmlNode AÑADIR_SUBNODO_XML(XmlDocument DOCUMENTO, TreeNode TreeNodoHijo, string GUID_PADRE)
         {
-            XmlNode xmlNode = DOCUMENTO.CreateElement("Carpeta");
-            XmlNode xmlNode2 = DOCUMENTO.CreateElement("Nombre");
-            XmlNode xmlNode3 = DOCUMENTO.CreateElement("GUID_Padre");
-            XmlNode xmlNode4 = DOCUMENTO.CreateElement("GUID");
-            XmlNode newChild = DOCUMENTO.CreateElement("Nivel");
-            xmlNode2.InnerText = TreeNodoHijo.Text;
-            xmlNode3.InnerText = GUID_PADRE;
-            xmlNode4.InnerText = TreeNodoHijo.Name;
-            xmlNode.AppendChild(xmlNode2);
-            xmlNode.AppendChild(xmlNode3);
-            xmlNode.AppendChild(xmlNode4);
-            xmlNode.AppendChild(newChild);
+            XmlNode NODO_CARPETA = DOCUMENTO.CreateElement("Carpeta");
+            XmlNode NODO_NOMBRE = DOCUMENTO.CreateElement("Nombre");
+            XmlNode NODO_GUID_PADRE = DOCUMENTO.CreateElement("GUID_Padre");
+            XmlNode NODO_GUID = DOCUMENTO.CreateElement("GUID");
+            XmlNode NODO_NIVEL = DOCUMENTO.CreateElement("Nivel");
+            NODO_NOMBRE.InnerText = TreeNodoHijo.Text;
+            NODO_GUID_PADRE.InnerText = GUID_PADRE;
+            NODO_GUID.InnerText = TreeNodoHijo.Name;
+            NODO_CARPETA.AppendChild(NODO_NOMBRE);
+            NODO_CARPETA.AppendChild(NODO_GUID_PADRE);
+            NODO_CARPETA.AppendChild(NODO_GUID);
+            NODO_CARPETA.AppendChild(NODO_NIVEL);
             if (TreeNodoHijo.Nodes != null)
             {
                 foreach (TreeNode node in TreeNodoHijo.Nodes)
                 {
-                    xmlNode.AppendChild(AÑADIR_SUBNODO_XML(DOCUMENTO, node, TreeNodoHijo.Name));
+                    NODO_CARPETA.AppendChild(AÑADIR_SUBNODO_XML(DOCUMENTO, node, TreeNodoHijo.Name));
                 }
             }
-            return xmlNode;
+            return NODO_CARPETA;
         }
 
         private void button2_Click(object sender, EventArgs e)
