@@ -303,7 +303,7 @@ namespace PRIVIMEX
 
             // The editing TextBox is reused between cells. Removing the handler first stops it
             // from being attached twice, and also clears it from cells in lower columns.
-            e.Control.KeyPress -= new KeyPressEventHandler(Column1_KeyPress);
+            e.Control.KeyPress -= new KeyPressEventHandler(COLUMNAS_NUMERICAS_KeyPress);
             // Columns 3 to 5 (max, min and fixed composition) accept only digits and control keys
             // such as Backspace.
             if (dataGridViewDOCUMENTOS.CurrentCell.ColumnIndex >= 3)
@@ -311,12 +311,12 @@ namespace PRIVIMEX
                 TextBox tb = e.Control as TextBox;
                 if (tb != null)
                 {
-                    tb.KeyPress += new KeyPressEventHandler(Column1_KeyPress);
+                    tb.KeyPress += new KeyPressEventHandler(COLUMNAS_NUMERICAS_KeyPress);
                 }
             }
         }
 
-        private void Column1_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+        private void COLUMNAS_NUMERICAS_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
             // Handled = true discards the key, so letters and punctuation never reach the cell.
             if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar))
