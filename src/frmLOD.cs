@@ -1876,7 +1876,7 @@ namespace PRIVIMEX
                     if (c3.Value != null)
                     {
                         List<string> USOS_SELECCIONADOS = new List<string>();
-                        USOS_SELECCIONADOS = BUSCAR_VALORES_UNIFORMAT_EN_PARAMETRO_SELECCIONAD0(_IdCategoriaMarcada, c3.Value.ToString());
+                        USOS_SELECCIONADOS = BUSCAR_VALORES_UNIFORMAT_EN_PARAMETRO_SELECCIONADO(_IdCategoriaMarcada, c3.Value.ToString());
 
                         using frmUNIFORMAT frm = new frmUNIFORMAT(_directorioObra, _idioma, USOS_SELECCIONADOS);
                         frm.ShowDialog();
@@ -1887,7 +1887,7 @@ namespace PRIVIMEX
 
         }
 
-        private List<string> BUSCAR_VALORES_UNIFORMAT_EN_PARAMETRO_SELECCIONAD0(string CATEGORIA, string NOMBRE_PARAMETRO)
+        private List<string> BUSCAR_VALORES_UNIFORMAT_EN_PARAMETRO_SELECCIONADO(string CATEGORIA, string NOMBRE_PARAMETRO)
         {
             List<string> ValoresUniformat = new List<string>();
             string dir = VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES + "\\PROYECTOS_NOMENCLATOR\\" + _directorioObra + "\\BEP\\" + "LOD.xml";
@@ -1934,7 +1934,7 @@ namespace PRIVIMEX
                     if (c4.Value != null)
                     {
                         List<string> USOS_SELECCIONADOS = new List<string>();
-                        USOS_SELECCIONADOS = BUSCAR_VALORES_UNIFORMAT_EN_PARAM_LINK_SELECCIONAD0(_IdCategoriaMarcada, c4.Value.ToString());
+                        USOS_SELECCIONADOS = BUSCAR_VALORES_UNIFORMAT_EN_PARAM_LINK_SELECCIONADO(_IdCategoriaMarcada, c4.Value.ToString());
 
                         using frmUNIFORMAT frm = new frmUNIFORMAT(_directorioObra, _idioma, USOS_SELECCIONADOS);
                         frm.ShowDialog();
@@ -1943,7 +1943,7 @@ namespace PRIVIMEX
             }
         }
 
-        private List<string> BUSCAR_VALORES_UNIFORMAT_EN_PARAM_LINK_SELECCIONAD0(string CATEGORIA, string NOMBRE_PARAMETRO)
+        private List<string> BUSCAR_VALORES_UNIFORMAT_EN_PARAM_LINK_SELECCIONADO(string CATEGORIA, string NOMBRE_PARAMETRO)
         {
             List<string> ValoresUniformat = new List<string>();
             string dir = VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES + "\\PROYECTOS_NOMENCLATOR\\" + _directorioObra + "\\BEP\\" + "LOD.xml";
