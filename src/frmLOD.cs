@@ -551,23 +551,23 @@ namespace PRIVIMEX
 
                 foreach (XmlNode node in nodes)
                 {
-                    DataGridViewCheckBoxColumn is_tall = new DataGridViewCheckBoxColumn();
-                    DataGridViewCheckBoxColumn is_tall2 = new DataGridViewCheckBoxColumn();
-                    DataGridViewCheckBoxColumn is_tall3 = new DataGridViewCheckBoxColumn();
-                    is_tall.HeaderText = node.FirstChild.InnerText;
-                    is_tall.Width = 70;
-                    is_tall.ReadOnly = true;
-                    datagridviewGEOMETRIA.Columns.Add(is_tall);
+                    DataGridViewCheckBoxColumn columnaFaseGeometria = new DataGridViewCheckBoxColumn();
+                    DataGridViewCheckBoxColumn columnaFaseInformacion = new DataGridViewCheckBoxColumn();
+                    DataGridViewCheckBoxColumn columnaFaseLinks = new DataGridViewCheckBoxColumn();
+                    columnaFaseGeometria.HeaderText = node.FirstChild.InnerText;
+                    columnaFaseGeometria.Width = 70;
+                    columnaFaseGeometria.ReadOnly = true;
+                    datagridviewGEOMETRIA.Columns.Add(columnaFaseGeometria);
 
-                    is_tall2.HeaderText = node.FirstChild.InnerText;
-                    is_tall2.Width = 70;
-                    is_tall2.ReadOnly = true;
-                    dataGridViewINFORMACION.Columns.Add(is_tall2);
+                    columnaFaseInformacion.HeaderText = node.FirstChild.InnerText;
+                    columnaFaseInformacion.Width = 70;
+                    columnaFaseInformacion.ReadOnly = true;
+                    dataGridViewINFORMACION.Columns.Add(columnaFaseInformacion);
 
-                    is_tall3.HeaderText = node.FirstChild.InnerText;
-                    is_tall3.Width = 70;
-                    is_tall3.ReadOnly = true;
-                    dataGridViewLINKS.Columns.Add(is_tall3);
+                    columnaFaseLinks.HeaderText = node.FirstChild.InnerText;
+                    columnaFaseLinks.Width = 70;
+                    columnaFaseLinks.ReadOnly = true;
+                    dataGridViewLINKS.Columns.Add(columnaFaseLinks);
                 }
             }
         }
