@@ -862,10 +862,10 @@ namespace PRIVIMEX
 
                                     for (int i = 1; i < datagridviewGEOMETRIA.Columns.Count; i++)
                                     {
-                                        DataGridViewColumn row = datagridviewGEOMETRIA.Columns[i];
+                                        DataGridViewColumn column = datagridviewGEOMETRIA.Columns[i];
 
 
-                                        if (faseslist.Contains(row.HeaderText))
+                                        if (faseslist.Contains(column.HeaderText))
                                         {
                                             DataGridViewCheckBoxCell cell = datagridviewGEOMETRIA.Rows[datagridviewGEOMETRIA.RowCount - 1].Cells[i] as DataGridViewCheckBoxCell;
                                             string status = "true";
@@ -1005,10 +1005,10 @@ namespace PRIVIMEX
 
                                     for (int i = 3; i < dataGridViewINFORMACION.Columns.Count; i++)
                                     {
-                                        DataGridViewColumn row = dataGridViewINFORMACION.Columns[i];
+                                        DataGridViewColumn column = dataGridViewINFORMACION.Columns[i];
 
 
-                                        if (faseslist.Contains(row.HeaderText))
+                                        if (faseslist.Contains(column.HeaderText))
                                         {
                                             DataGridViewCheckBoxCell cell = dataGridViewINFORMACION.Rows[dataGridViewINFORMACION.RowCount - 1].Cells[i] as DataGridViewCheckBoxCell;
                                             string status = "true";
@@ -1159,10 +1159,10 @@ namespace PRIVIMEX
 
                                     for (int i = 2; i < dataGridViewLINKS.Columns.Count; i++)
                                     {
-                                        DataGridViewColumn row = dataGridViewLINKS.Columns[i];
+                                        DataGridViewColumn column = dataGridViewLINKS.Columns[i];
 
 
-                                        if (faseslist.Contains(row.HeaderText))
+                                        if (faseslist.Contains(column.HeaderText))
                                         {
                                             DataGridViewCheckBoxCell cell = dataGridViewLINKS.Rows[dataGridViewLINKS.RowCount - 1].Cells[i] as DataGridViewCheckBoxCell;
                                             string status = "true";
