@@ -1807,9 +1807,9 @@ namespace PRIVIMEX
                     // Clicking the button on the placeholder row gives a null name and is ignored.
                     if (c2.Value != null)
                     {
-                        List<string> USOS_SELECCIONADOS = BUSCAR_VALORES_UNIFORMAT_EN_GEOMETRIA_SELECCIONADA(_IdCategoriaMarcada, c2.Value.ToString());
+                        List<string> VALORES_UNIFORMAT = BUSCAR_VALORES_UNIFORMAT_EN_GEOMETRIA_SELECCIONADA(_IdCategoriaMarcada, c2.Value.ToString());
 
-                        using frmUNIFORMAT frm = new frmUNIFORMAT(_directorioObra, _idioma, USOS_SELECCIONADOS);
+                        using frmUNIFORMAT frm = new frmUNIFORMAT(_directorioObra, _idioma, VALORES_UNIFORMAT);
                         frm.ShowDialog();
                     }
                 }
@@ -1874,9 +1874,9 @@ namespace PRIVIMEX
                     DataGridViewCell c3 = dataGridViewINFORMACION.Rows[NROWEVENT].Cells[0];
                     if (c3.Value != null)
                     {
-                        List<string> USOS_SELECCIONADOS = BUSCAR_VALORES_UNIFORMAT_EN_PARAMETRO_SELECCIONADO(_IdCategoriaMarcada, c3.Value.ToString());
+                        List<string> VALORES_UNIFORMAT = BUSCAR_VALORES_UNIFORMAT_EN_PARAMETRO_SELECCIONADO(_IdCategoriaMarcada, c3.Value.ToString());
 
-                        using frmUNIFORMAT frm = new frmUNIFORMAT(_directorioObra, _idioma, USOS_SELECCIONADOS);
+                        using frmUNIFORMAT frm = new frmUNIFORMAT(_directorioObra, _idioma, VALORES_UNIFORMAT);
                         frm.ShowDialog();
                     }
                 }
@@ -1931,9 +1931,9 @@ namespace PRIVIMEX
                     DataGridViewCell c4 = dataGridViewLINKS.Rows[NROWEVENT].Cells[0];
                     if (c4.Value != null)
                     {
-                        List<string> USOS_SELECCIONADOS = BUSCAR_VALORES_UNIFORMAT_EN_PARAM_LINK_SELECCIONADO(_IdCategoriaMarcada, c4.Value.ToString());
+                        List<string> VALORES_UNIFORMAT = BUSCAR_VALORES_UNIFORMAT_EN_PARAM_LINK_SELECCIONADO(_IdCategoriaMarcada, c4.Value.ToString());
 
-                        using frmUNIFORMAT frm = new frmUNIFORMAT(_directorioObra, _idioma, USOS_SELECCIONADOS);
+                        using frmUNIFORMAT frm = new frmUNIFORMAT(_directorioObra, _idioma, VALORES_UNIFORMAT);
                         frm.ShowDialog();
                     }
                 }
