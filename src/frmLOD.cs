@@ -992,7 +992,7 @@ namespace PRIVIMEX
                             foreach (XmlNode nodeHijo in nodesHijos)
                             {
                                 List<string> faseslist = new List<string>();
-                                string nombreGeometria = nodeHijo.FirstChild.InnerText;
+                                string nombreParametro = nodeHijo.FirstChild.InnerText;
 
 
                                 List<string> posiblesFases = new List<string>();
@@ -1020,7 +1020,7 @@ namespace PRIVIMEX
 
                                 // The name goes into the Parametro combo cell. If it is not among
                                 // the combo items loaded for this category, DataError adds it.
-                                dataGridViewINFORMACION.Rows.Add(nombreGeometria);
+                                dataGridViewINFORMACION.Rows.Add(nombreParametro);
                             }
 
                         }
@@ -1057,11 +1057,11 @@ namespace PRIVIMEX
                                 {
 
                                     List<string> faseslist = new List<string>();
-                                    string nombreGeometria = nodeHijo.FirstChild.InnerText;
+                                    string nombreParametro = nodeHijo.FirstChild.InnerText;
                                     string responsable = "";
                                     if (row.Cells[0].Value != null)
                                     {
-                                        if (row.Cells[0].Value.ToString() == nombreGeometria)
+                                        if (row.Cells[0].Value.ToString() == nombreParametro)
                                         {
                                             if (nodeHijo.SelectSingleNode("Indicaciones") != null)
                                             {
@@ -1146,7 +1146,7 @@ namespace PRIVIMEX
                             foreach (XmlNode nodeHijo in nodesHijos)
                             {
                                 List<string> faseslist = new List<string>();
-                                string nombreGeometria = nodeHijo.FirstChild.InnerText;
+                                string nombreParametro = nodeHijo.FirstChild.InnerText;
 
 
                                 List<string> posiblesFases = new List<string>();
@@ -1172,7 +1172,7 @@ namespace PRIVIMEX
                                 }
 
 
-                                dataGridViewLINKS.Rows.Add(nombreGeometria);
+                                dataGridViewLINKS.Rows.Add(nombreParametro);
                             }
 
                         }
@@ -1207,15 +1207,15 @@ namespace PRIVIMEX
                                 {
 
                                     List<string> faseslist = new List<string>();
-                                    string nombreGeometria = nodeHijo.FirstChild.InnerText;
+                                    string nombreParametro = nodeHijo.FirstChild.InnerText;
                                     if (row.Cells[0].Value != null)
                                     {
-                                        if (row.Cells[0].Value.ToString() == nombreGeometria)
+                                        if (row.Cells[0].Value.ToString() == nombreParametro)
                                         {
                                             if (nodeHijo.SelectSingleNode("InformacionAlmacenada") != null)
                                             {
-                                                string TextoIndicaciones = nodeHijo.SelectSingleNode("InformacionAlmacenada").InnerText;
-                                                row.Cells[1].Value = TextoIndicaciones;
+                                                string TextoInformacionAlmacenada = nodeHijo.SelectSingleNode("InformacionAlmacenada").InnerText;
+                                                row.Cells[1].Value = TextoInformacionAlmacenada;
                                             }
 
                                             if (nodeHijo.SelectSingleNode("EquipoResponsable") != null)
@@ -1898,12 +1898,12 @@ namespace PRIVIMEX
             {
                 if (nodeCat.Attributes.GetNamedItem("IdCategoria").InnerText == CATEGORIA)
                 {
-                    XmlNodeList nodesGeometria = nodeCat.SelectNodes("ParametroInformacion");
-                    foreach (XmlNode nodeGeometria in nodesGeometria)
+                    XmlNodeList nodesParametro = nodeCat.SelectNodes("ParametroInformacion");
+                    foreach (XmlNode nodeParametro in nodesParametro)
                     {
-                        if (nodeGeometria.FirstChild.InnerText == NOMBRE_PARAMETRO)
+                        if (nodeParametro.FirstChild.InnerText == NOMBRE_PARAMETRO)
                         {
-                            XmlNodeList nodesUF = nodeGeometria.SelectNodes("Uniformat");
+                            XmlNodeList nodesUF = nodeParametro.SelectNodes("Uniformat");
                             foreach (XmlNode node in nodesUF)
                             {
                                 ValoresUniformat.Add(node.InnerText);
@@ -1953,12 +1953,12 @@ namespace PRIVIMEX
             {
                 if (nodeCat.Attributes.GetNamedItem("IdCategoria").InnerText == CATEGORIA)
                 {
-                    XmlNodeList nodesGeometria = nodeCat.SelectNodes("ParametroURL");
-                    foreach (XmlNode nodeGeometria in nodesGeometria)
+                    XmlNodeList nodesParametro = nodeCat.SelectNodes("ParametroURL");
+                    foreach (XmlNode nodeParametro in nodesParametro)
                     {
-                        if (nodeGeometria.FirstChild.InnerText == NOMBRE_PARAMETRO)
+                        if (nodeParametro.FirstChild.InnerText == NOMBRE_PARAMETRO)
                         {
-                            XmlNodeList nodesUF = nodeGeometria.SelectNodes("Uniformat");
+                            XmlNodeList nodesUF = nodeParametro.SelectNodes("Uniformat");
                             foreach (XmlNode node in nodesUF)
                             {
                                 ValoresUniformat.Add(node.InnerText);
