@@ -1277,25 +1277,25 @@ namespace PRIVIMEX
                 e.DrawBackground();
                 // e.Index is -1 when the closed combo has no selection. Items[-1] then throws, and
                 // the catch below reports it.
-                string nfich = cmbFILTRARCATEG.Items[e.Index].ToString();
+                string textoItem = cmbFILTRARCATEG.Items[e.Index].ToString();
                 using Brush textBrush = new SolidBrush(e.ForeColor);
 
                 Color colorSimbolo = Color.FromName("White");
 
 
-                if (nfich == "<All>")
+                if (textoItem == "<All>")
                 {
                     colorSimbolo = Color.FromName("White");
                 }
-                else if (nfich == "Requerimientos geometría")
+                else if (textoItem == "Requerimientos geometría")
                 {
                     colorSimbolo = Color.FromName("DeepSkyBlue");
                 }
-                else if (nfich == "Requerimientos parámetros")
+                else if (textoItem == "Requerimientos parámetros")
                 {
                     colorSimbolo = Color.FromName("Red");
                 }
-                else if (nfich == "Requerimientos links")
+                else if (textoItem == "Requerimientos links")
                 {
                     colorSimbolo = Color.FromName("Orange");
                 }
@@ -1307,7 +1307,7 @@ namespace PRIVIMEX
                 // The fill is inset by one pixel inside the 50×(h-4) outline, which gives a
                 // 48×(h-6) fill that keeps the border visible.
                 e.Graphics.FillRectangle(brushe, new RectangleF(e.Bounds.Left + 3, e.Bounds.Top + 3, 48, e.Bounds.Height - 6));
-                e.Graphics.DrawString(nfich, e.Font, textBrush, e.Bounds.Left + 65, e.Bounds.Top + 2);
+                e.Graphics.DrawString(textoItem, e.Font, textBrush, e.Bounds.Left + 65, e.Bounds.Top + 2);
 
                 //If the ComboBox is showing its Items and the Mouse if over a particular Item the 
                 //Tooltip will be displayed with full text
