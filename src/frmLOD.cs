@@ -36,8 +36,6 @@ namespace PRIVIMEX
             // colours and captions set in the designer.
             LEER_PRIORIDAD();
 
-            // The COLUMN variable is not used further in the constructor.
-            DataGridViewComboBoxColumn COLUMN = dataGridViewINFORMACION.Columns[0] as DataGridViewComboBoxColumn;
             toolTip1.SetToolTip(btnHELP, "La tabla azul se utiliza para definir el alcance de modelado de cada categoría en lo que se refierea cuestiones geométricas y/o de modelado" + Environment.NewLine
                 + "La tabla roja se utiliza para definir los parámetros mínimos que deben estar definidos y cumplimentados en cada categoría." + Environment.NewLine
                 + "La tabla naranja se utiliza para definir los parámetros mínimos de información externa o links que deben estar definidos y cumplimentados en cada categoría." + Environment.NewLine
@@ -265,7 +263,6 @@ namespace PRIVIMEX
                                 foreach (XmlNode nodGe in nodosGeometria)
                                 {
                                     string FILTRO_FASE = cmbFILTRARFASE.Text;
-                                    List<string> posiblesFases = new List<string>();
                                     XmlNodeList nodesFases = nodGe.SelectNodes("Fase");
                                     foreach (XmlNode nodeFase in nodesFases)
                                     {
@@ -294,7 +291,6 @@ namespace PRIVIMEX
                                 foreach (XmlNode nodIn in nodosInformacion)
                                 {
                                     string FILTRO_FASE = cmbFILTRARFASE.Text;
-                                    List<string> posiblesFases = new List<string>();
                                     XmlNodeList nodesFases = nodIn.SelectNodes("Fase");
                                     foreach (XmlNode nodeFase in nodesFases)
                                     {
@@ -323,7 +319,6 @@ namespace PRIVIMEX
                                 foreach (XmlNode nodURL in nodosURL)
                                 {
                                     string FILTRO_FASE = cmbFILTRARFASE.Text;
-                                    List<string> posiblesFases = new List<string>();
                                     XmlNodeList nodesFases = nodURL.SelectNodes("Fase");
                                     foreach (XmlNode nodeFase in nodesFases)
                                     {
@@ -358,7 +353,6 @@ namespace PRIVIMEX
                                 foreach (XmlNode nodGe in nodosGeometria)
                                 {
                                     string FILTRO_FASE = cmbFILTRARFASE.Text;
-                                    List<string> posiblesFases = new List<string>();
                                     XmlNodeList nodesFases = nodGe.SelectNodes("Fase");
                                     foreach (XmlNode nodeFase in nodesFases)
                                     {
@@ -391,7 +385,6 @@ namespace PRIVIMEX
                                 foreach (XmlNode nodIn in nodosInformacion)
                                 {
                                     string FILTRO_FASE = cmbFILTRARFASE.Text;
-                                    List<string> posiblesFases = new List<string>();
                                     XmlNodeList nodesFases = nodIn.SelectNodes("Fase");
                                     foreach (XmlNode nodeFase in nodesFases)
                                     {
@@ -423,7 +416,6 @@ namespace PRIVIMEX
                                 foreach (XmlNode nodURL in nodosURL)
                                 {
                                     string FILTRO_FASE = cmbFILTRARFASE.Text;
-                                    List<string> posiblesFases = new List<string>();
                                     XmlNodeList nodesFases = nodURL.SelectNodes("Fase");
                                     foreach (XmlNode nodeFase in nodesFases)
                                     {
@@ -1530,7 +1522,6 @@ namespace PRIVIMEX
 
 
             string Fil_fase = cmbFILTRARFASE.Text;
-            List<string> posiblesFases = new List<string>();
 
             XmlNodeList nodesGeometria = NODO_CATEGORIA.SelectNodes("Geometria");
             foreach (XmlNode nodGe in nodesGeometria)
@@ -1832,7 +1823,6 @@ namespace PRIVIMEX
             string dir = VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES + "\\PROYECTOS_NOMENCLATOR\\" + _directorioObra + "\\BEP\\" + "LOD.xml";
             XmlDocument doc = new XmlDocument();
             doc.Load(dir);
-            XmlElement root = doc.DocumentElement;
             XmlNodeList nodes = doc.SelectNodes("LODs/Categoria");
 
             foreach (XmlNode nodeCat in nodes)
@@ -1891,7 +1881,6 @@ namespace PRIVIMEX
             string dir = VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES + "\\PROYECTOS_NOMENCLATOR\\" + _directorioObra + "\\BEP\\" + "LOD.xml";
             XmlDocument doc = new XmlDocument();
             doc.Load(dir);
-            XmlElement root = doc.DocumentElement;
             XmlNodeList nodes = doc.SelectNodes("LODs/Categoria");
 
             foreach (XmlNode nodeCat in nodes)
@@ -1946,7 +1935,6 @@ namespace PRIVIMEX
             string dir = VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES + "\\PROYECTOS_NOMENCLATOR\\" + _directorioObra + "\\BEP\\" + "LOD.xml";
             XmlDocument doc = new XmlDocument();
             doc.Load(dir);
-            XmlElement root = doc.DocumentElement;
             XmlNodeList nodes = doc.SelectNodes("LODs/Categoria");
 
             foreach (XmlNode nodeCat in nodes)
