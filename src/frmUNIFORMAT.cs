@@ -99,29 +99,19 @@ namespace PRIVIMEX
 
             foreach (System.Windows.Forms.TreeNode NODO in this.treeViewUNIFORMAT.Nodes[0].Nodes)
             {
-                string[] KEYSTYLE = NODO.Text.Split('\t');
-                string CODIGO = KEYSTYLE[0];
                 COMPROBAR_CHECK(NODO, LISTA);
                 foreach (System.Windows.Forms.TreeNode NODO2 in NODO.Nodes)
                 {
-                    string[] KEYSTYLE2 = NODO2.Text.Split('\t');
-                    string CODIGO2 = KEYSTYLE2[0];
                     COMPROBAR_CHECK(NODO2, LISTA);
 
                     foreach (System.Windows.Forms.TreeNode NODO3 in NODO2.Nodes)
                     {
-                        string[] KEYSTYLE3 = NODO3.Text.Split('\t');
-                        string CODIGO3 = KEYSTYLE3[0];
                         COMPROBAR_CHECK(NODO3, LISTA);
                         foreach (System.Windows.Forms.TreeNode NODO4 in NODO3.Nodes)
                         {
-                            string[] KEYSTYLE4 = NODO4.Text.Split('\t');
-                            string CODIGO4 = KEYSTYLE4[0];
                             COMPROBAR_CHECK(NODO4, LISTA);
                             foreach (System.Windows.Forms.TreeNode NODO5 in NODO4.Nodes)
                             {
-                                string[] KEYSTYLE5 = NODO5.Text.Split('\t');
-                                string CODIGO5 = KEYSTYLE5[0];
                                 COMPROBAR_CHECK(NODO5, LISTA);
                             }
 
@@ -170,7 +160,6 @@ namespace PRIVIMEX
                 }
                 LINEA = LECTORARCHIVO.ReadLine();
             }
-            string total = ListaItemsDeUniformat.Count.ToString();
 
         }
 
