@@ -223,9 +223,9 @@ namespace PRIVIMEX
         {
             foreach (CLASIFICACION ITEM in LISTA)
             {
-                // "<All>" bypasses the filter. Otherwise CATEGORIASFILTRADAS must already hold the
+                // "<All>" bypasses the filter. Otherwise CODIGOSFILTRADOS must already hold the
                 // codes and their ancestors, or the whole branch is skipped.
-                if (CATEGORIASFILTRADAS.Contains(ITEM.CODIGO) || comboBox1.Text == "<All>")
+                if (CODIGOSFILTRADOS.Contains(ITEM.CODIGO) || comboBox1.Text == "<All>")
                 {
                     if (ITEM.NIVEL == NIVEL)
                     {
@@ -247,7 +247,7 @@ namespace PRIVIMEX
                 string ABUSCAR = KEY[0];
                 foreach (CLASIFICACION ITEM in LISTA)
                 {
-                    if (CATEGORIASFILTRADAS.Contains(ITEM.CODIGO) || comboBox1.Text == "<All>")
+                    if (CODIGOSFILTRADOS.Contains(ITEM.CODIGO) || comboBox1.Text == "<All>")
                     {
                         // The level is decided by code length: 1 character for level 1, 3 for
                         // level 2, 5 for level 3 and 8 for levels 4 and 5. A level-2 code is
@@ -273,7 +273,7 @@ namespace PRIVIMEX
                     string ABUSCAR = KEY[0];
                     foreach (CLASIFICACION ITEM in LISTA)
                     {
-                        if (CATEGORIASFILTRADAS.Contains(ITEM.CODIGO) || comboBox1.Text == "<All>")
+                        if (CODIGOSFILTRADOS.Contains(ITEM.CODIGO) || comboBox1.Text == "<All>")
                         {
                             if (ITEM.CODIGO.Length == 5)
                             {
@@ -300,7 +300,7 @@ namespace PRIVIMEX
                         string ABUSCAR = KEY[0];
                         foreach (CLASIFICACION ITEM in LISTA)
                         {
-                            if (CATEGORIASFILTRADAS.Contains(ITEM.CODIGO) || comboBox1.Text == "<All>")
+                            if (CODIGOSFILTRADOS.Contains(ITEM.CODIGO) || comboBox1.Text == "<All>")
                             {
                                 if (ITEM.CODIGO.Length == 8)
                                 {
@@ -339,7 +339,7 @@ namespace PRIVIMEX
                             string ABUSCAR = NODOPADRE.Text.Substring(0, 6);
                             foreach (CLASIFICACION ITEM in LISTA)
                             {
-                                if (CATEGORIASFILTRADAS.Contains(ITEM.CODIGO) || comboBox1.Text == "<All>")
+                                if (CODIGOSFILTRADOS.Contains(ITEM.CODIGO) || comboBox1.Text == "<All>")
                                 {
                                     if (ITEM.CODIGO.Length == 8)
                                     {
@@ -413,7 +413,7 @@ namespace PRIVIMEX
         }
 
         private string CATEGORIA_PARA_FILTRAR = "<All>";
-        System.Collections.Generic.List<string> CATEGORIASFILTRADAS = new System.Collections.Generic.List<string>();
+        System.Collections.Generic.List<string> CODIGOSFILTRADOS = new System.Collections.Generic.List<string>();
         System.Collections.Generic.Dictionary<string, string> DICCIONARIO_CATEGORIAS = new System.Collections.Generic.Dictionary<string, string>();
 
 
@@ -431,7 +431,7 @@ namespace PRIVIMEX
                 }
             }
 
-            CATEGORIASFILTRADAS = BUSCAR_CODIGOS_UNIFORMAT_CON_LA_CATEG_SELECCIONADA();
+            CODIGOSFILTRADOS = BUSCAR_CODIGOS_UNIFORMAT_CON_LA_CATEG_SELECCIONADA();
             LLENAR_ARBOL_UNIFORMAT();
         }
 
@@ -442,7 +442,7 @@ namespace PRIVIMEX
         private System.Collections.Generic.List<string> BUSCAR_CODIGOS_UNIFORMAT_CON_LA_CATEG_SELECCIONADA()
         {
             System.Collections.Generic.List<string> LISTAFILTRADA = new System.Collections.Generic.List<string>();
-            CATEGORIASFILTRADAS.Clear();
+            CODIGOSFILTRADOS.Clear();
             if (comboBox1.Text != "<All>")
             {
                 foreach (CLASIFICACION CLASIF in ListaItemsDeUniformat)
