@@ -1794,11 +1794,11 @@ namespace PRIVIMEX
                 datagridviewGEOMETRIA.Rows[NROWEVENT].Selected = true;
                 if (e.ColumnIndex == 2)
                 {
-                    DataGridViewCell c2 = datagridviewGEOMETRIA.Rows[NROWEVENT].Cells[0];
+                    DataGridViewCell celdaNombre = datagridviewGEOMETRIA.Rows[NROWEVENT].Cells[0];
                     // Clicking the button on the placeholder row gives a null name and is ignored.
-                    if (c2.Value != null)
+                    if (celdaNombre.Value != null)
                     {
-                        List<string> VALORES_UNIFORMAT = BUSCAR_VALORES_UNIFORMAT_EN_GEOMETRIA_SELECCIONADA(_IdCategoriaMarcada, c2.Value.ToString());
+                        List<string> VALORES_UNIFORMAT = BUSCAR_VALORES_UNIFORMAT_EN_GEOMETRIA_SELECCIONADA(_IdCategoriaMarcada, celdaNombre.Value.ToString());
 
                         using frmUNIFORMAT frm = new frmUNIFORMAT(_directorioObra, _idioma, VALORES_UNIFORMAT);
                         frm.ShowDialog();
@@ -1861,10 +1861,10 @@ namespace PRIVIMEX
                 dataGridViewINFORMACION.Rows[NROWEVENT].Selected = true;
                 if (e.ColumnIndex == 5)
                 {
-                    DataGridViewCell c3 = dataGridViewINFORMACION.Rows[NROWEVENT].Cells[0];
-                    if (c3.Value != null)
+                    DataGridViewCell celdaNombre = dataGridViewINFORMACION.Rows[NROWEVENT].Cells[0];
+                    if (celdaNombre.Value != null)
                     {
-                        List<string> VALORES_UNIFORMAT = BUSCAR_VALORES_UNIFORMAT_EN_PARAMETRO_SELECCIONADO(_IdCategoriaMarcada, c3.Value.ToString());
+                        List<string> VALORES_UNIFORMAT = BUSCAR_VALORES_UNIFORMAT_EN_PARAMETRO_SELECCIONADO(_IdCategoriaMarcada, celdaNombre.Value.ToString());
 
                         using frmUNIFORMAT frm = new frmUNIFORMAT(_directorioObra, _idioma, VALORES_UNIFORMAT);
                         frm.ShowDialog();
@@ -1917,10 +1917,10 @@ namespace PRIVIMEX
                 dataGridViewLINKS.Rows[NROWEVENT].Selected = true;
                 if (e.ColumnIndex == 4)
                 {
-                    DataGridViewCell c4 = dataGridViewLINKS.Rows[NROWEVENT].Cells[0];
-                    if (c4.Value != null)
+                    DataGridViewCell celdaNombre = dataGridViewLINKS.Rows[NROWEVENT].Cells[0];
+                    if (celdaNombre.Value != null)
                     {
-                        List<string> VALORES_UNIFORMAT = BUSCAR_VALORES_UNIFORMAT_EN_PARAM_LINK_SELECCIONADO(_IdCategoriaMarcada, c4.Value.ToString());
+                        List<string> VALORES_UNIFORMAT = BUSCAR_VALORES_UNIFORMAT_EN_PARAM_LINK_SELECCIONADO(_IdCategoriaMarcada, celdaNombre.Value.ToString());
 
                         using frmUNIFORMAT frm = new frmUNIFORMAT(_directorioObra, _idioma, VALORES_UNIFORMAT);
                         frm.ShowDialog();
