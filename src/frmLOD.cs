@@ -1713,9 +1713,9 @@ namespace PRIVIMEX
             if (NROWEVENT != -1)
             {
                 string TEXTOPARAMLINKS = dataGridViewLINKS.Rows[NROWEVENT].Cells[0].Value.ToString();
-                string TEXTOINTOALMACENADA = dataGridViewLINKS.Rows[NROWEVENT].Cells[1].Value.ToString();
+                string TEXTOINFOALMACENADA = dataGridViewLINKS.Rows[NROWEVENT].Cells[1].Value.ToString();
                 MessageBox.Show(TEXTOPARAMLINKS + " : " + Environment.NewLine
-                    + TEXTOINTOALMACENADA);
+                    + TEXTOINFOALMACENADA);
             }
 
         }
