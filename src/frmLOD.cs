@@ -36,8 +36,6 @@ namespace PRIVIMEX
             // colours and captions set in the designer.
             LEER_PRIORIDAD();
 
-            // The COLUMN variable is not used further in the constructor.
-            DataGridViewComboBoxColumn COLUMN = dataGridViewINFORMACION.Columns[0] as DataGridViewComboBoxColumn;
             toolTip1.SetToolTip(btnHELP, "La tabla azul se utiliza para definir el alcance de modelado de cada categoría en lo que se refierea cuestiones geométricas y/o de modelado" + Environment.NewLine
                 + "La tabla roja se utiliza para definir los parámetros mínimos que deben estar definidos y cumplimentados en cada categoría." + Environment.NewLine
                 + "La tabla naranja se utiliza para definir los parámetros mínimos de información externa o links que deben estar definidos y cumplimentados en cada categoría." + Environment.NewLine
@@ -265,7 +263,6 @@ namespace PRIVIMEX
                                 foreach (XmlNode nodGe in nodosGeometria)
                                 {
                                     string FILTRO_FASE = cmbFILTRARFASE.Text;
-                                    List<string> posiblesFases = new List<string>();
                                     XmlNodeList nodesFases = nodGe.SelectNodes("Fase");
                                     foreach (XmlNode nodeFase in nodesFases)
                                     {
@@ -294,7 +291,6 @@ namespace PRIVIMEX
                                 foreach (XmlNode nodIn in nodosInformacion)
                                 {
                                     string FILTRO_FASE = cmbFILTRARFASE.Text;
-                                    List<string> posiblesFases = new List<string>();
                                     XmlNodeList nodesFases = nodIn.SelectNodes("Fase");
                                     foreach (XmlNode nodeFase in nodesFases)
                                     {
@@ -323,7 +319,6 @@ namespace PRIVIMEX
                                 foreach (XmlNode nodURL in nodosURL)
                                 {
                                     string FILTRO_FASE = cmbFILTRARFASE.Text;
-                                    List<string> posiblesFases = new List<string>();
                                     XmlNodeList nodesFases = nodURL.SelectNodes("Fase");
                                     foreach (XmlNode nodeFase in nodesFases)
                                     {
@@ -358,7 +353,6 @@ namespace PRIVIMEX
                                 foreach (XmlNode nodGe in nodosGeometria)
                                 {
                                     string FILTRO_FASE = cmbFILTRARFASE.Text;
-                                    List<string> posiblesFases = new List<string>();
                                     XmlNodeList nodesFases = nodGe.SelectNodes("Fase");
                                     foreach (XmlNode nodeFase in nodesFases)
                                     {
@@ -391,7 +385,6 @@ namespace PRIVIMEX
                                 foreach (XmlNode nodIn in nodosInformacion)
                                 {
                                     string FILTRO_FASE = cmbFILTRARFASE.Text;
-                                    List<string> posiblesFases = new List<string>();
                                     XmlNodeList nodesFases = nodIn.SelectNodes("Fase");
                                     foreach (XmlNode nodeFase in nodesFases)
                                     {
@@ -423,7 +416,6 @@ namespace PRIVIMEX
                                 foreach (XmlNode nodURL in nodosURL)
                                 {
                                     string FILTRO_FASE = cmbFILTRARFASE.Text;
-                                    List<string> posiblesFases = new List<string>();
                                     XmlNodeList nodesFases = nodURL.SelectNodes("Fase");
                                     foreach (XmlNode nodeFase in nodesFases)
                                     {
@@ -551,23 +543,23 @@ namespace PRIVIMEX
 
                 foreach (XmlNode node in nodes)
                 {
-                    DataGridViewCheckBoxColumn is_tall = new DataGridViewCheckBoxColumn();
-                    DataGridViewCheckBoxColumn is_tall2 = new DataGridViewCheckBoxColumn();
-                    DataGridViewCheckBoxColumn is_tall3 = new DataGridViewCheckBoxColumn();
-                    is_tall.HeaderText = node.FirstChild.InnerText;
-                    is_tall.Width = 70;
-                    is_tall.ReadOnly = true;
-                    datagridviewGEOMETRIA.Columns.Add(is_tall);
+                    DataGridViewCheckBoxColumn columnaFaseGeometria = new DataGridViewCheckBoxColumn();
+                    DataGridViewCheckBoxColumn columnaFaseInformacion = new DataGridViewCheckBoxColumn();
+                    DataGridViewCheckBoxColumn columnaFaseLinks = new DataGridViewCheckBoxColumn();
+                    columnaFaseGeometria.HeaderText = node.FirstChild.InnerText;
+                    columnaFaseGeometria.Width = 70;
+                    columnaFaseGeometria.ReadOnly = true;
+                    datagridviewGEOMETRIA.Columns.Add(columnaFaseGeometria);
 
-                    is_tall2.HeaderText = node.FirstChild.InnerText;
-                    is_tall2.Width = 70;
-                    is_tall2.ReadOnly = true;
-                    dataGridViewINFORMACION.Columns.Add(is_tall2);
+                    columnaFaseInformacion.HeaderText = node.FirstChild.InnerText;
+                    columnaFaseInformacion.Width = 70;
+                    columnaFaseInformacion.ReadOnly = true;
+                    dataGridViewINFORMACION.Columns.Add(columnaFaseInformacion);
 
-                    is_tall3.HeaderText = node.FirstChild.InnerText;
-                    is_tall3.Width = 70;
-                    is_tall3.ReadOnly = true;
-                    dataGridViewLINKS.Columns.Add(is_tall3);
+                    columnaFaseLinks.HeaderText = node.FirstChild.InnerText;
+                    columnaFaseLinks.Width = 70;
+                    columnaFaseLinks.ReadOnly = true;
+                    dataGridViewLINKS.Columns.Add(columnaFaseLinks);
                 }
             }
         }
@@ -862,10 +854,10 @@ namespace PRIVIMEX
 
                                     for (int i = 1; i < datagridviewGEOMETRIA.Columns.Count; i++)
                                     {
-                                        DataGridViewColumn row = datagridviewGEOMETRIA.Columns[i];
+                                        DataGridViewColumn column = datagridviewGEOMETRIA.Columns[i];
 
 
-                                        if (faseslist.Contains(row.HeaderText))
+                                        if (faseslist.Contains(column.HeaderText))
                                         {
                                             DataGridViewCheckBoxCell cell = datagridviewGEOMETRIA.Rows[datagridviewGEOMETRIA.RowCount - 1].Cells[i] as DataGridViewCheckBoxCell;
                                             string status = "true";
@@ -992,7 +984,7 @@ namespace PRIVIMEX
                             foreach (XmlNode nodeHijo in nodesHijos)
                             {
                                 List<string> faseslist = new List<string>();
-                                string nombreGeometria = nodeHijo.FirstChild.InnerText;
+                                string nombreParametro = nodeHijo.FirstChild.InnerText;
 
 
                                 List<string> posiblesFases = new List<string>();
@@ -1005,10 +997,10 @@ namespace PRIVIMEX
 
                                     for (int i = 3; i < dataGridViewINFORMACION.Columns.Count; i++)
                                     {
-                                        DataGridViewColumn row = dataGridViewINFORMACION.Columns[i];
+                                        DataGridViewColumn column = dataGridViewINFORMACION.Columns[i];
 
 
-                                        if (faseslist.Contains(row.HeaderText))
+                                        if (faseslist.Contains(column.HeaderText))
                                         {
                                             DataGridViewCheckBoxCell cell = dataGridViewINFORMACION.Rows[dataGridViewINFORMACION.RowCount - 1].Cells[i] as DataGridViewCheckBoxCell;
                                             string status = "true";
@@ -1020,7 +1012,7 @@ namespace PRIVIMEX
 
                                 // The name goes into the Parametro combo cell. If it is not among
                                 // the combo items loaded for this category, DataError adds it.
-                                dataGridViewINFORMACION.Rows.Add(nombreGeometria);
+                                dataGridViewINFORMACION.Rows.Add(nombreParametro);
                             }
 
                         }
@@ -1057,11 +1049,11 @@ namespace PRIVIMEX
                                 {
 
                                     List<string> faseslist = new List<string>();
-                                    string nombreGeometria = nodeHijo.FirstChild.InnerText;
+                                    string nombreParametro = nodeHijo.FirstChild.InnerText;
                                     string responsable = "";
                                     if (row.Cells[0].Value != null)
                                     {
-                                        if (row.Cells[0].Value.ToString() == nombreGeometria)
+                                        if (row.Cells[0].Value.ToString() == nombreParametro)
                                         {
                                             if (nodeHijo.SelectSingleNode("Indicaciones") != null)
                                             {
@@ -1146,7 +1138,7 @@ namespace PRIVIMEX
                             foreach (XmlNode nodeHijo in nodesHijos)
                             {
                                 List<string> faseslist = new List<string>();
-                                string nombreGeometria = nodeHijo.FirstChild.InnerText;
+                                string nombreParametro = nodeHijo.FirstChild.InnerText;
 
 
                                 List<string> posiblesFases = new List<string>();
@@ -1159,10 +1151,10 @@ namespace PRIVIMEX
 
                                     for (int i = 2; i < dataGridViewLINKS.Columns.Count; i++)
                                     {
-                                        DataGridViewColumn row = dataGridViewLINKS.Columns[i];
+                                        DataGridViewColumn column = dataGridViewLINKS.Columns[i];
 
 
-                                        if (faseslist.Contains(row.HeaderText))
+                                        if (faseslist.Contains(column.HeaderText))
                                         {
                                             DataGridViewCheckBoxCell cell = dataGridViewLINKS.Rows[dataGridViewLINKS.RowCount - 1].Cells[i] as DataGridViewCheckBoxCell;
                                             string status = "true";
@@ -1172,7 +1164,7 @@ namespace PRIVIMEX
                                 }
 
 
-                                dataGridViewLINKS.Rows.Add(nombreGeometria);
+                                dataGridViewLINKS.Rows.Add(nombreParametro);
                             }
 
                         }
@@ -1207,15 +1199,15 @@ namespace PRIVIMEX
                                 {
 
                                     List<string> faseslist = new List<string>();
-                                    string nombreGeometria = nodeHijo.FirstChild.InnerText;
+                                    string nombreParametro = nodeHijo.FirstChild.InnerText;
                                     if (row.Cells[0].Value != null)
                                     {
-                                        if (row.Cells[0].Value.ToString() == nombreGeometria)
+                                        if (row.Cells[0].Value.ToString() == nombreParametro)
                                         {
                                             if (nodeHijo.SelectSingleNode("InformacionAlmacenada") != null)
                                             {
-                                                string TextoIndicaciones = nodeHijo.SelectSingleNode("InformacionAlmacenada").InnerText;
-                                                row.Cells[1].Value = TextoIndicaciones;
+                                                string TextoInformacionAlmacenada = nodeHijo.SelectSingleNode("InformacionAlmacenada").InnerText;
+                                                row.Cells[1].Value = TextoInformacionAlmacenada;
                                             }
 
                                             if (nodeHijo.SelectSingleNode("EquipoResponsable") != null)
@@ -1277,25 +1269,25 @@ namespace PRIVIMEX
                 e.DrawBackground();
                 // e.Index is -1 when the closed combo has no selection. Items[-1] then throws, and
                 // the catch below reports it.
-                string nfich = cmbFILTRARCATEG.Items[e.Index].ToString();
+                string textoItem = cmbFILTRARCATEG.Items[e.Index].ToString();
                 using Brush textBrush = new SolidBrush(e.ForeColor);
 
                 Color colorSimbolo = Color.FromName("White");
 
 
-                if (nfich == "<All>")
+                if (textoItem == "<All>")
                 {
                     colorSimbolo = Color.FromName("White");
                 }
-                else if (nfich == "Requerimientos geometría")
+                else if (textoItem == "Requerimientos geometría")
                 {
                     colorSimbolo = Color.FromName("DeepSkyBlue");
                 }
-                else if (nfich == "Requerimientos parámetros")
+                else if (textoItem == "Requerimientos parámetros")
                 {
                     colorSimbolo = Color.FromName("Red");
                 }
-                else if (nfich == "Requerimientos links")
+                else if (textoItem == "Requerimientos links")
                 {
                     colorSimbolo = Color.FromName("Orange");
                 }
@@ -1307,7 +1299,7 @@ namespace PRIVIMEX
                 // The fill is inset by one pixel inside the 50×(h-4) outline, which gives a
                 // 48×(h-6) fill that keeps the border visible.
                 e.Graphics.FillRectangle(brushe, new RectangleF(e.Bounds.Left + 3, e.Bounds.Top + 3, 48, e.Bounds.Height - 6));
-                e.Graphics.DrawString(nfich, e.Font, textBrush, e.Bounds.Left + 65, e.Bounds.Top + 2);
+                e.Graphics.DrawString(textoItem, e.Font, textBrush, e.Bounds.Left + 65, e.Bounds.Top + 2);
 
                 //If the ComboBox is showing its Items and the Mouse if over a particular Item the 
                 //Tooltip will be displayed with full text
@@ -1530,7 +1522,6 @@ namespace PRIVIMEX
 
 
             string Fil_fase = cmbFILTRARFASE.Text;
-            List<string> posiblesFases = new List<string>();
 
             XmlNodeList nodesGeometria = NODO_CATEGORIA.SelectNodes("Geometria");
             foreach (XmlNode nodGe in nodesGeometria)
@@ -1722,9 +1713,9 @@ namespace PRIVIMEX
             if (NROWEVENT != -1)
             {
                 string TEXTOPARAMLINKS = dataGridViewLINKS.Rows[NROWEVENT].Cells[0].Value.ToString();
-                string TEXTOINTOALMACENADA = dataGridViewLINKS.Rows[NROWEVENT].Cells[1].Value.ToString();
+                string TEXTOINFOALMACENADA = dataGridViewLINKS.Rows[NROWEVENT].Cells[1].Value.ToString();
                 MessageBox.Show(TEXTOPARAMLINKS + " : " + Environment.NewLine
-                    + TEXTOINTOALMACENADA);
+                    + TEXTOINFOALMACENADA);
             }
 
         }
@@ -1803,14 +1794,13 @@ namespace PRIVIMEX
                 datagridviewGEOMETRIA.Rows[NROWEVENT].Selected = true;
                 if (e.ColumnIndex == 2)
                 {
-                    DataGridViewCell c2 = datagridviewGEOMETRIA.Rows[NROWEVENT].Cells[0];
+                    DataGridViewCell celdaNombre = datagridviewGEOMETRIA.Rows[NROWEVENT].Cells[0];
                     // Clicking the button on the placeholder row gives a null name and is ignored.
-                    if (c2.Value != null)
+                    if (celdaNombre.Value != null)
                     {
-                        List<string> USOS_SELECCIONADOS = new List<string>();
-                        USOS_SELECCIONADOS = BUSCAR_VALORES_UNIFORMAT_EN_GEOMETRIA_SELECCIONADA(_IdCategoriaMarcada, c2.Value.ToString());
+                        List<string> VALORES_UNIFORMAT = BUSCAR_VALORES_UNIFORMAT_EN_GEOMETRIA_SELECCIONADA(_IdCategoriaMarcada, celdaNombre.Value.ToString());
 
-                        using frmUNIFORMAT frm = new frmUNIFORMAT(_directorioObra, _idioma, USOS_SELECCIONADOS);
+                        using frmUNIFORMAT frm = new frmUNIFORMAT(_directorioObra, _idioma, VALORES_UNIFORMAT);
                         frm.ShowDialog();
                     }
                 }
@@ -1833,7 +1823,6 @@ namespace PRIVIMEX
             string dir = VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES + "\\PROYECTOS_NOMENCLATOR\\" + _directorioObra + "\\BEP\\" + "LOD.xml";
             XmlDocument doc = new XmlDocument();
             doc.Load(dir);
-            XmlElement root = doc.DocumentElement;
             XmlNodeList nodes = doc.SelectNodes("LODs/Categoria");
 
             foreach (XmlNode nodeCat in nodes)
@@ -1872,13 +1861,12 @@ namespace PRIVIMEX
                 dataGridViewINFORMACION.Rows[NROWEVENT].Selected = true;
                 if (e.ColumnIndex == 5)
                 {
-                    DataGridViewCell c3 = dataGridViewINFORMACION.Rows[NROWEVENT].Cells[0];
-                    if (c3.Value != null)
+                    DataGridViewCell celdaNombre = dataGridViewINFORMACION.Rows[NROWEVENT].Cells[0];
+                    if (celdaNombre.Value != null)
                     {
-                        List<string> USOS_SELECCIONADOS = new List<string>();
-                        USOS_SELECCIONADOS = BUSCAR_VALORES_UNIFORMAT_EN_PARAMETRO_SELECCIONAD0(_IdCategoriaMarcada, c3.Value.ToString());
+                        List<string> VALORES_UNIFORMAT = BUSCAR_VALORES_UNIFORMAT_EN_PARAMETRO_SELECCIONADO(_IdCategoriaMarcada, celdaNombre.Value.ToString());
 
-                        using frmUNIFORMAT frm = new frmUNIFORMAT(_directorioObra, _idioma, USOS_SELECCIONADOS);
+                        using frmUNIFORMAT frm = new frmUNIFORMAT(_directorioObra, _idioma, VALORES_UNIFORMAT);
                         frm.ShowDialog();
                     }
                 }
@@ -1887,25 +1875,24 @@ namespace PRIVIMEX
 
         }
 
-        private List<string> BUSCAR_VALORES_UNIFORMAT_EN_PARAMETRO_SELECCIONAD0(string CATEGORIA, string NOMBRE_PARAMETRO)
+        private List<string> BUSCAR_VALORES_UNIFORMAT_EN_PARAMETRO_SELECCIONADO(string CATEGORIA, string NOMBRE_PARAMETRO)
         {
             List<string> ValoresUniformat = new List<string>();
             string dir = VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES + "\\PROYECTOS_NOMENCLATOR\\" + _directorioObra + "\\BEP\\" + "LOD.xml";
             XmlDocument doc = new XmlDocument();
             doc.Load(dir);
-            XmlElement root = doc.DocumentElement;
             XmlNodeList nodes = doc.SelectNodes("LODs/Categoria");
 
             foreach (XmlNode nodeCat in nodes)
             {
                 if (nodeCat.Attributes.GetNamedItem("IdCategoria").InnerText == CATEGORIA)
                 {
-                    XmlNodeList nodesGeometria = nodeCat.SelectNodes("ParametroInformacion");
-                    foreach (XmlNode nodeGeometria in nodesGeometria)
+                    XmlNodeList nodesParametro = nodeCat.SelectNodes("ParametroInformacion");
+                    foreach (XmlNode nodeParametro in nodesParametro)
                     {
-                        if (nodeGeometria.FirstChild.InnerText == NOMBRE_PARAMETRO)
+                        if (nodeParametro.FirstChild.InnerText == NOMBRE_PARAMETRO)
                         {
-                            XmlNodeList nodesUF = nodeGeometria.SelectNodes("Uniformat");
+                            XmlNodeList nodesUF = nodeParametro.SelectNodes("Uniformat");
                             foreach (XmlNode node in nodesUF)
                             {
                                 ValoresUniformat.Add(node.InnerText);
@@ -1930,38 +1917,36 @@ namespace PRIVIMEX
                 dataGridViewLINKS.Rows[NROWEVENT].Selected = true;
                 if (e.ColumnIndex == 4)
                 {
-                    DataGridViewCell c4 = dataGridViewLINKS.Rows[NROWEVENT].Cells[0];
-                    if (c4.Value != null)
+                    DataGridViewCell celdaNombre = dataGridViewLINKS.Rows[NROWEVENT].Cells[0];
+                    if (celdaNombre.Value != null)
                     {
-                        List<string> USOS_SELECCIONADOS = new List<string>();
-                        USOS_SELECCIONADOS = BUSCAR_VALORES_UNIFORMAT_EN_PARAM_LINK_SELECCIONAD0(_IdCategoriaMarcada, c4.Value.ToString());
+                        List<string> VALORES_UNIFORMAT = BUSCAR_VALORES_UNIFORMAT_EN_PARAM_LINK_SELECCIONADO(_IdCategoriaMarcada, celdaNombre.Value.ToString());
 
-                        using frmUNIFORMAT frm = new frmUNIFORMAT(_directorioObra, _idioma, USOS_SELECCIONADOS);
+                        using frmUNIFORMAT frm = new frmUNIFORMAT(_directorioObra, _idioma, VALORES_UNIFORMAT);
                         frm.ShowDialog();
                     }
                 }
             }
         }
 
-        private List<string> BUSCAR_VALORES_UNIFORMAT_EN_PARAM_LINK_SELECCIONAD0(string CATEGORIA, string NOMBRE_PARAMETRO)
+        private List<string> BUSCAR_VALORES_UNIFORMAT_EN_PARAM_LINK_SELECCIONADO(string CATEGORIA, string NOMBRE_PARAMETRO)
         {
             List<string> ValoresUniformat = new List<string>();
             string dir = VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES + "\\PROYECTOS_NOMENCLATOR\\" + _directorioObra + "\\BEP\\" + "LOD.xml";
             XmlDocument doc = new XmlDocument();
             doc.Load(dir);
-            XmlElement root = doc.DocumentElement;
             XmlNodeList nodes = doc.SelectNodes("LODs/Categoria");
 
             foreach (XmlNode nodeCat in nodes)
             {
                 if (nodeCat.Attributes.GetNamedItem("IdCategoria").InnerText == CATEGORIA)
                 {
-                    XmlNodeList nodesGeometria = nodeCat.SelectNodes("ParametroURL");
-                    foreach (XmlNode nodeGeometria in nodesGeometria)
+                    XmlNodeList nodesParametro = nodeCat.SelectNodes("ParametroURL");
+                    foreach (XmlNode nodeParametro in nodesParametro)
                     {
-                        if (nodeGeometria.FirstChild.InnerText == NOMBRE_PARAMETRO)
+                        if (nodeParametro.FirstChild.InnerText == NOMBRE_PARAMETRO)
                         {
-                            XmlNodeList nodesUF = nodeGeometria.SelectNodes("Uniformat");
+                            XmlNodeList nodesUF = nodeParametro.SelectNodes("Uniformat");
                             foreach (XmlNode node in nodesUF)
                             {
                                 ValoresUniformat.Add(node.InnerText);
