@@ -76,14 +76,14 @@ namespace PRIVIMEX
         /// </summary>
         public void ASEGURAR_ARCHIVO_FASES()
         {
-            string xx = VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES + "\\PROYECTOS_NOMENCLATOR\\" + _directorio + "\\BEP";
-            if (!System.IO.Directory.Exists(xx))
+            string CARPETA_BEP = VALORES_ESTATICOS.DIRECTORIO_ALMACENAMIENTO_ESTANDARES + "\\PROYECTOS_NOMENCLATOR\\" + _directorio + "\\BEP";
+            if (!System.IO.Directory.Exists(CARPETA_BEP))
             {
-                System.IO.Directory.CreateDirectory(xx);
+                System.IO.Directory.CreateDirectory(CARPETA_BEP);
          
             }
             // An existing FASES.xml is left untouched.
-            if (System.IO.File.Exists(xx+"\\FASES.xml"))
+            if (System.IO.File.Exists(CARPETA_BEP+"\\FASES.xml"))
             {
                
                 
